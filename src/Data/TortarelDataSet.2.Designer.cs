@@ -3,7 +3,275 @@ namespace TorveRia.Data {
 
     public partial class TortarelDataSet : global::System.Data.DataSet {
         
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tb_styleDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnfd_styleId;
+
+            private global::System.Data.DataColumn columnfd_brandId_refid;
+
+            private global::System.Data.DataColumn columnfd_factoryId_refid;
+
+            private global::System.Data.DataColumn columnfd_serialId_refid;
+
+            private global::System.Data.DataColumn columnfd_yearDesignId_refid;
+
+            private global::System.Data.DataColumn columnfd_styleCode;
+
+            private global::System.Data.DataColumn columnfd_styleName;
+
+            private global::System.Data.DataColumn columnfd_displacementCode_refcode;
+
+            private global::System.Data.DataColumn columnfd_carTypeCode_refcode;
+
+            private global::System.Data.DataColumn columnfd_vin;
+
+            private global::System.Data.DataColumn columnfd_vinVisibleYn;
+
+            private global::System.Data.DataColumn columnfd_remark;
+
+            private global::System.Data.DataColumn columnfd_vinShowYn;
+
+            private global::System.Data.DataColumn columnfd_imgShowYn;
+
+            private global::System.Data.DataColumn columnfd_yearDesignName;
+
+            private global::System.Data.DataColumn columnyearDesignRemark;
+
+            private global::System.Data.DataColumn columnPriceLevelID;
+
+            private global::System.Data.DataColumn columnfd_displacementName;
+
+            private global::System.Data.DataColumn columnfd_carTypeName;
+
+            private global::System.Data.DataColumn columnfd_yearDesign;
+
+            private global::System.Data.DataColumn columnfd_fgw;
+
+            private global::System.Data.DataColumn columnfd_gs;
+
+            private global::System.Data.DataColumn columnfd_ndrcCode;
+
+            private tb_styleRowChangeEventHandler dr;
+
+            private tb_styleRowChangeEventHandler dt;
+
+            private tb_styleRowChangeEventHandler du;
+
+            private tb_styleRowChangeEventHandler dv;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tb_styleDataTable() {
+                this.TableName = "tb_style";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tb_styleDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_styleIdColumn {
+                get {
+                    return this.columnfd_styleId;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_brandId_refidColumn {
+                get {
+                    return this.columnfd_brandId_refid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_factoryId_refidColumn {
+                get {
+                    return this.columnfd_factoryId_refid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_serialId_refidColumn {
+                get {
+                    return this.columnfd_serialId_refid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_yearDesignId_refidColumn {
+                get {
+                    return this.columnfd_yearDesignId_refid;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_styleCodeColumn {
+                get {
+                    return this.columnfd_styleCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_styleNameColumn {
+                get {
+                    return this.columnfd_styleName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_displacementCode_refcodeColumn {
+                get {
+                    return this.columnfd_displacementCode_refcode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_carTypeCode_refcodeColumn {
+                get {
+                    return this.columnfd_carTypeCode_refcode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_vinColumn {
+                get {
+                    return this.columnfd_vin;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_vinVisibleYnColumn {
+                get {
+                    return this.columnfd_vinVisibleYn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_remarkColumn {
+                get {
+                    return this.columnfd_remark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_vinShowYnColumn {
+                get {
+                    return this.columnfd_vinShowYn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_imgShowYnColumn {
+                get {
+                    return this.columnfd_imgShowYn;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_yearDesignNameColumn {
+                get {
+                    return this.columnfd_yearDesignName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn yearDesignRemarkColumn {
+                get {
+                    return this.columnyearDesignRemark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceLevelIDColumn {
+                get {
+                    return this.columnPriceLevelID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_displacementNameColumn {
+                get {
+                    return this.columnfd_displacementName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_carTypeNameColumn {
+                get {
+                    return this.columnfd_carTypeName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_yearDesignColumn {
+                get {
+                    return this.columnfd_yearDesign;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_fgwColumn {
+                get {
+                    return this.columnfd_fgw;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_gsColumn {
+                get {
+                    return this.columnfd_gs;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fd_ndrcCodeColumn {
+                get {
+                    return this.columnfd_ndrcCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tb_styleRow this[int index] {
+                get {
+                    return ((tb_styleRow)(this.Rows[index]));
+                }
+            }
+
+            public event tb_styleRowChangeEventHandler tb_styleRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dr = ((tb_styleRowChangeEventHandler)(global::System.Delegate.Combine(this.dr, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dr = ((tb_styleRowChangeEventHandler)(global::System.Delegate.Remove(this.dr, value)));
+                }
+            }
     
             public event tb_styleRowChangeEventHandler tb_styleRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]

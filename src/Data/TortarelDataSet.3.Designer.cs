@@ -2,13 +2,6 @@ namespace TorveRia.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TortarelDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class TortarelDataSet : global::System.Data.DataSet {
         
         
@@ -914,6 +907,16 @@ namespace TorveRia.Data {
                 set {
                     this[this.tabletb_partsImg.parentIdColumn] = value;
                 }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isfd_partsImgNameNull() {
+                return this.IsNull(this.tabletb_partsImg.fd_partsImgNameColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setfd_partsImgNameNull() {
+                this[this.tabletb_partsImg.fd_partsImgNameColumn] = global::System.Convert.DBNull;
             }
         }
     }

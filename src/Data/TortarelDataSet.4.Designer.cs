@@ -4,19 +4,411 @@ namespace TorveRia.Data {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TortarelDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class TortarelDataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tb_styleRow : global::System.Data.DataRow {
+
+            private tb_styleDataTable tabletb_style;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tb_styleRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletb_style = ((tb_styleDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int fd_styleId {
+                get {
+                    return ((int)(this[this.tabletb_style.fd_styleIdColumn]));
+                }
+                set {
+                    this[this.tabletb_style.fd_styleIdColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int fd_brandId_refid {
+                get {
+                    try {
+                        return ((int)(this[this.tabletb_style.fd_brandId_refidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_brandId_refid”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_brandId_refidColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int fd_factoryId_refid {
+                get {
+                    try {
+                        return ((int)(this[this.tabletb_style.fd_factoryId_refidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_factoryId_refid”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_factoryId_refidColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int fd_serialId_refid {
+                get {
+                    try {
+                        return ((int)(this[this.tabletb_style.fd_serialId_refidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_serialId_refid”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_serialId_refidColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int fd_yearDesignId_refid {
+                get {
+                    try {
+                        return ((int)(this[this.tabletb_style.fd_yearDesignId_refidColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_yearDesignId_refid”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_yearDesignId_refidColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_styleCode {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_styleCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_styleCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_styleCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_styleName {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_styleNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_styleName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_styleNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_displacementCode_refcode {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_displacementCode_refcodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_displacementCode_refcode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_displacementCode_refcodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_carTypeCode_refcode {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_carTypeCode_refcodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_carTypeCode_refcode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_carTypeCode_refcodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_vin {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_vinColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_vin”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_vinColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short fd_vinVisibleYn {
+                get {
+                    try {
+                        return ((short)(this[this.tabletb_style.fd_vinVisibleYnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_vinVisibleYn”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_vinVisibleYnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_remark {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_remarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_remark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_remarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short fd_vinShowYn {
+                get {
+                    try {
+                        return ((short)(this[this.tabletb_style.fd_vinShowYnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_vinShowYn”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_vinShowYnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short fd_imgShowYn {
+                get {
+                    try {
+                        return ((short)(this[this.tabletb_style.fd_imgShowYnColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_imgShowYn”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_imgShowYnColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_yearDesignName {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_yearDesignNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_yearDesignName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_yearDesignNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string yearDesignRemark {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.yearDesignRemarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“yearDesignRemark”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.yearDesignRemarkColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PriceLevelID {
+                get {
+                    try {
+                        return ((int)(this[this.tabletb_style.PriceLevelIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“PriceLevelID”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.PriceLevelIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_displacementName {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_displacementNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_displacementName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_displacementNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_carTypeName {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_carTypeNameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_carTypeName”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_carTypeNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_yearDesign {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_yearDesignColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_yearDesign”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_yearDesignColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_fgw {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_fgwColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_fgw”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_fgwColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_gs {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_gsColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_gs”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_gsColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string fd_ndrcCode {
+                get {
+                    try {
+                        return ((string)(this[this.tabletb_style.fd_ndrcCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“tb_style”中列“fd_ndrcCode”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabletb_style.fd_ndrcCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isfd_brandId_refidNull() {
+                return this.IsNull(this.tabletb_style.fd_brandId_refidColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setfd_brandId_refidNull() {
+                this[this.tabletb_style.fd_brandId_refidColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isfd_factoryId_refidNull() {
+                return this.IsNull(this.tabletb_style.fd_factoryId_refidColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setfd_factoryId_refidNull() {
+                this[this.tabletb_style.fd_factoryId_refidColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isfd_serialId_refidNull() {
+                return this.IsNull(this.tabletb_style.fd_serialId_refidColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setfd_serialId_refidNull() {
+                this[this.tabletb_style.fd_serialId_refidColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isfd_yearDesignId_refidNull() {
+                return this.IsNull(this.tabletb_style.fd_yearDesignId_refidColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setfd_yearDesignId_refidNull() {
+                this[this.tabletb_style.fd_yearDesignId_refidColumn] = global::System.Convert.DBNull;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isfd_styleCodeNull() {
+                return this.IsNull(this.tabletb_style.fd_styleCodeColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setfd_styleCodeNull() {
+                this[this.tabletb_style.fd_styleCodeColumn] = global::System.Convert.DBNull;
+            }
+
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool Isfd_styleNameNull() {

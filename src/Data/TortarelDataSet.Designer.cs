@@ -14,6 +14,618 @@ namespace TorveRia.Data {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class TortarelDataSet : global::System.Data.DataSet {
+        private tb_brandDataTable tabletb_brand;
+
+        private tb_yearDesignDataTable tabletb_yearDesign;
+
+        private TB_DamageLevelDataTable tableTB_DamageLevel;
+
+        private tb_factoryDataTable tabletb_factory;
+
+        private TB_ManHourOfProjectDataTable tableTB_ManHourOfProject;
+
+        private TB_ManHourPartDataTable tableTB_ManHourPart;
+
+        private TB_ManHourProjectDataTable tableTB_ManHourProject;
+
+        private TB_ManHourProjectOfTypeDataTable tableTB_ManHourProjectOfType;
+
+        private TB_ManHourTypeDataTable tableTB_ManHourType;
+
+        private tb_partOfPartsImgDataTable tabletb_partOfPartsImg;
+
+        private tb_partsImgDataTable tabletb_partsImg;
+
+        private tb_partsInfoDataTable tabletb_partsInfo;
+
+        private TB_PriceLevelDataTable tableTB_PriceLevel;
+
+        private TB_PriceLevelOfCarStyleDataTable tableTB_PriceLevelOfCarStyle;
+
+        private tb_provinceDataTable tabletb_province;
+
+        private tb_regionDataTable tabletb_region;
+
+        private tb_serialDataTable tabletb_serial;
+
+        private tb_styleDataTable tabletb_style;
+
+        private tb_styleOfPartsImgDataTable tabletb_styleOfPartsImg;
+
+        private tb_4sShopDataTable tabletb_4sShop;
+
+        private tb_sonGroupDataTable tabletb_sonGroup;
+
+        private tb_mainGroupDataTable tabletb_mainGroup;
+
+        private tb_imgOfStyleDataTable tabletb_imgOfStyle;
+
+        private tb_imgOfYearDesignDataTable tabletb_imgOfYearDesign;
+
+        private tb_styleDetailDataTable tabletb_styleDetail;
+
+        private TB_HtmlContentDataTable tableTB_HtmlContent;
+
+        private LoseItemDataTable tableLoseItem;
+
+        private LoseListDataTable tableLoseList;
+
+        private AutoPriceDataTable tableAutoPrice;
+
+        private tb_rfq_localDataTable tabletb_rfq_local;
+
+        private tb_rfq_local_detailDataTable tabletb_rfq_local_detail;
+
+        private tb_rfq_message_localDataTable tabletb_rfq_message_local;
+
+        private tb_mainGroupOfTruckDataTable tabletb_mainGroupOfTruck;
+
+        private tb_sonGroupOfTruckDataTable tabletb_sonGroupOfTruck;
+
+        private tb_rfq_imageDataTable tabletb_rfq_image;
+
+        private global::System.Data.DataRelation relationFK_LoseList_LoseItem;
+
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public TortarelDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected TortarelDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["tb_brand"] != null)) {
+                    base.Tables.Add(new tb_brandDataTable(ds.Tables["tb_brand"]));
+                }
+                if ((ds.Tables["tb_yearDesign"] != null)) {
+                    base.Tables.Add(new tb_yearDesignDataTable(ds.Tables["tb_yearDesign"]));
+                }
+                if ((ds.Tables["TB_DamageLevel"] != null)) {
+                    base.Tables.Add(new TB_DamageLevelDataTable(ds.Tables["TB_DamageLevel"]));
+                }
+                if ((ds.Tables["tb_factory"] != null)) {
+                    base.Tables.Add(new tb_factoryDataTable(ds.Tables["tb_factory"]));
+                }
+                if ((ds.Tables["TB_ManHourOfProject"] != null)) {
+                    base.Tables.Add(new TB_ManHourOfProjectDataTable(ds.Tables["TB_ManHourOfProject"]));
+                }
+                if ((ds.Tables["TB_ManHourPart"] != null)) {
+                    base.Tables.Add(new TB_ManHourPartDataTable(ds.Tables["TB_ManHourPart"]));
+                }
+                if ((ds.Tables["TB_ManHourProject"] != null)) {
+                    base.Tables.Add(new TB_ManHourProjectDataTable(ds.Tables["TB_ManHourProject"]));
+                }
+                if ((ds.Tables["TB_ManHourProjectOfType"] != null)) {
+                    base.Tables.Add(new TB_ManHourProjectOfTypeDataTable(ds.Tables["TB_ManHourProjectOfType"]));
+                }
+                if ((ds.Tables["TB_ManHourType"] != null)) {
+                    base.Tables.Add(new TB_ManHourTypeDataTable(ds.Tables["TB_ManHourType"]));
+                }
+                if ((ds.Tables["tb_partOfPartsImg"] != null)) {
+                    base.Tables.Add(new tb_partOfPartsImgDataTable(ds.Tables["tb_partOfPartsImg"]));
+                }
+                if ((ds.Tables["tb_partsImg"] != null)) {
+                    base.Tables.Add(new tb_partsImgDataTable(ds.Tables["tb_partsImg"]));
+                }
+                if ((ds.Tables["tb_partsInfo"] != null)) {
+                    base.Tables.Add(new tb_partsInfoDataTable(ds.Tables["tb_partsInfo"]));
+                }
+                if ((ds.Tables["TB_PriceLevel"] != null)) {
+                    base.Tables.Add(new TB_PriceLevelDataTable(ds.Tables["TB_PriceLevel"]));
+                }
+                if ((ds.Tables["TB_PriceLevelOfCarStyle"] != null)) {
+                    base.Tables.Add(new TB_PriceLevelOfCarStyleDataTable(ds.Tables["TB_PriceLevelOfCarStyle"]));
+                }
+                if ((ds.Tables["tb_province"] != null)) {
+                    base.Tables.Add(new tb_provinceDataTable(ds.Tables["tb_province"]));
+                }
+                if ((ds.Tables["tb_region"] != null)) {
+                    base.Tables.Add(new tb_regionDataTable(ds.Tables["tb_region"]));
+                }
+                if ((ds.Tables["tb_serial"] != null)) {
+                    base.Tables.Add(new tb_serialDataTable(ds.Tables["tb_serial"]));
+                }
+                if ((ds.Tables["tb_style"] != null)) {
+                    base.Tables.Add(new tb_styleDataTable(ds.Tables["tb_style"]));
+                }
+                if ((ds.Tables["tb_styleOfPartsImg"] != null)) {
+                    base.Tables.Add(new tb_styleOfPartsImgDataTable(ds.Tables["tb_styleOfPartsImg"]));
+                }
+                if ((ds.Tables["tb_4sShop"] != null)) {
+                    base.Tables.Add(new tb_4sShopDataTable(ds.Tables["tb_4sShop"]));
+                }
+                if ((ds.Tables["tb_sonGroup"] != null)) {
+                    base.Tables.Add(new tb_sonGroupDataTable(ds.Tables["tb_sonGroup"]));
+                }
+                if ((ds.Tables["tb_mainGroup"] != null)) {
+                    base.Tables.Add(new tb_mainGroupDataTable(ds.Tables["tb_mainGroup"]));
+                }
+                if ((ds.Tables["tb_imgOfStyle"] != null)) {
+                    base.Tables.Add(new tb_imgOfStyleDataTable(ds.Tables["tb_imgOfStyle"]));
+                }
+                if ((ds.Tables["tb_imgOfYearDesign"] != null)) {
+                    base.Tables.Add(new tb_imgOfYearDesignDataTable(ds.Tables["tb_imgOfYearDesign"]));
+                }
+                if ((ds.Tables["tb_styleDetail"] != null)) {
+                    base.Tables.Add(new tb_styleDetailDataTable(ds.Tables["tb_styleDetail"]));
+                }
+                if ((ds.Tables["TB_HtmlContent"] != null)) {
+                    base.Tables.Add(new TB_HtmlContentDataTable(ds.Tables["TB_HtmlContent"]));
+                }
+                if ((ds.Tables["LoseItem"] != null)) {
+                    base.Tables.Add(new LoseItemDataTable(ds.Tables["LoseItem"]));
+                }
+                if ((ds.Tables["LoseList"] != null)) {
+                    base.Tables.Add(new LoseListDataTable(ds.Tables["LoseList"]));
+                }
+                if ((ds.Tables["AutoPrice"] != null)) {
+                    base.Tables.Add(new AutoPriceDataTable(ds.Tables["AutoPrice"]));
+                }
+                if ((ds.Tables["tb_rfq_local"] != null)) {
+                    base.Tables.Add(new tb_rfq_localDataTable(ds.Tables["tb_rfq_local"]));
+                }
+                if ((ds.Tables["tb_rfq_local_detail"] != null)) {
+                    base.Tables.Add(new tb_rfq_local_detailDataTable(ds.Tables["tb_rfq_local_detail"]));
+                }
+                if ((ds.Tables["tb_rfq_message_local"] != null)) {
+                    base.Tables.Add(new tb_rfq_message_localDataTable(ds.Tables["tb_rfq_message_local"]));
+                }
+                if ((ds.Tables["tb_mainGroupOfTruck"] != null)) {
+                    base.Tables.Add(new tb_mainGroupOfTruckDataTable(ds.Tables["tb_mainGroupOfTruck"]));
+                }
+                if ((ds.Tables["tb_sonGroupOfTruck"] != null)) {
+                    base.Tables.Add(new tb_sonGroupOfTruckDataTable(ds.Tables["tb_sonGroupOfTruck"]));
+                }
+                if ((ds.Tables["tb_rfq_image"] != null)) {
+                    base.Tables.Add(new tb_rfq_imageDataTable(ds.Tables["tb_rfq_image"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_brandDataTable tb_brand {
+            get {
+                return this.tabletb_brand;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_yearDesignDataTable tb_yearDesign {
+            get {
+                return this.tabletb_yearDesign;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_DamageLevelDataTable TB_DamageLevel {
+            get {
+                return this.tableTB_DamageLevel;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_factoryDataTable tb_factory {
+            get {
+                return this.tabletb_factory;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_ManHourOfProjectDataTable TB_ManHourOfProject {
+            get {
+                return this.tableTB_ManHourOfProject;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_ManHourPartDataTable TB_ManHourPart {
+            get {
+                return this.tableTB_ManHourPart;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_ManHourProjectDataTable TB_ManHourProject {
+            get {
+                return this.tableTB_ManHourProject;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_ManHourProjectOfTypeDataTable TB_ManHourProjectOfType {
+            get {
+                return this.tableTB_ManHourProjectOfType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_ManHourTypeDataTable TB_ManHourType {
+            get {
+                return this.tableTB_ManHourType;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_partOfPartsImgDataTable tb_partOfPartsImg {
+            get {
+                return this.tabletb_partOfPartsImg;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_partsImgDataTable tb_partsImg {
+            get {
+                return this.tabletb_partsImg;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_partsInfoDataTable tb_partsInfo {
+            get {
+                return this.tabletb_partsInfo;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_PriceLevelDataTable TB_PriceLevel {
+            get {
+                return this.tableTB_PriceLevel;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_PriceLevelOfCarStyleDataTable TB_PriceLevelOfCarStyle {
+            get {
+                return this.tableTB_PriceLevelOfCarStyle;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_provinceDataTable tb_province {
+            get {
+                return this.tabletb_province;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_regionDataTable tb_region {
+            get {
+                return this.tabletb_region;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_serialDataTable tb_serial {
+            get {
+                return this.tabletb_serial;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_styleDataTable tb_style {
+            get {
+                return this.tabletb_style;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_styleOfPartsImgDataTable tb_styleOfPartsImg {
+            get {
+                return this.tabletb_styleOfPartsImg;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_4sShopDataTable tb_4sShop {
+            get {
+                return this.tabletb_4sShop;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_sonGroupDataTable tb_sonGroup {
+            get {
+                return this.tabletb_sonGroup;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_mainGroupDataTable tb_mainGroup {
+            get {
+                return this.tabletb_mainGroup;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_imgOfStyleDataTable tb_imgOfStyle {
+            get {
+                return this.tabletb_imgOfStyle;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_imgOfYearDesignDataTable tb_imgOfYearDesign {
+            get {
+                return this.tabletb_imgOfYearDesign;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_styleDetailDataTable tb_styleDetail {
+            get {
+                return this.tabletb_styleDetail;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TB_HtmlContentDataTable TB_HtmlContent {
+            get {
+                return this.tableTB_HtmlContent;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public LoseItemDataTable LoseItem {
+            get {
+                return this.tableLoseItem;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public LoseListDataTable LoseList {
+            get {
+                return this.tableLoseList;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public AutoPriceDataTable AutoPrice {
+            get {
+                return this.tableAutoPrice;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_rfq_localDataTable tb_rfq_local {
+            get {
+                return this.tabletb_rfq_local;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_rfq_local_detailDataTable tb_rfq_local_detail {
+            get {
+                return this.tabletb_rfq_local_detail;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_rfq_message_localDataTable tb_rfq_message_local {
+            get {
+                return this.tabletb_rfq_message_local;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_mainGroupOfTruckDataTable tb_mainGroupOfTruck {
+            get {
+                return this.tabletb_mainGroupOfTruck;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_sonGroupOfTruckDataTable tb_sonGroupOfTruck {
+            get {
+                return this.tabletb_sonGroupOfTruck;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tb_rfq_imageDataTable tb_rfq_image {
+            get {
+                return this.tabletb_rfq_image;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            TortarelDataSet cln = ((TortarelDataSet)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            TortarelDataSet ds = new TortarelDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
             if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {

@@ -6,7 +6,117 @@ namespace TorveRia.Data {
     ///</summary>
     public partial class TortarelDataSet : global::System.Data.DataSet {
         
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class tb_rfq_imageDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnfileName;
+
+            private global::System.Data.DataColumn columnremark;
+
+            private global::System.Data.DataColumn columnimageContent;
+
+            private tb_rfq_imageRowChangeEventHandler gi;
+
+            private tb_rfq_imageRowChangeEventHandler gj;
+
+            private tb_rfq_imageRowChangeEventHandler gk;
+
+            private tb_rfq_imageRowChangeEventHandler gl;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tb_rfq_imageDataTable() {
+                this.TableName = "tb_rfq_image";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal tb_rfq_imageDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fileNameColumn {
+                get {
+                    return this.columnfileName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn remarkColumn {
+                get {
+                    return this.columnremark;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn imageContentColumn {
+                get {
+                    return this.columnimageContent;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public tb_rfq_imageRow this[int index] {
+                get {
+                    return ((tb_rfq_imageRow)(this.Rows[index]));
+                }
+            }
+
+            public event tb_rfq_imageRowChangeEventHandler tb_rfq_imageRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.gi = ((tb_rfq_imageRowChangeEventHandler)(global::System.Delegate.Combine(this.gi, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.gi = ((tb_rfq_imageRowChangeEventHandler)(global::System.Delegate.Remove(this.gi, value)));
+                }
+            }
+
+            public event tb_rfq_imageRowChangeEventHandler tb_rfq_imageRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.gj = ((tb_rfq_imageRowChangeEventHandler)(global::System.Delegate.Combine(this.gj, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.gj = ((tb_rfq_imageRowChangeEventHandler)(global::System.Delegate.Remove(this.gj, value)));
+                }
+            }
+
+            public event tb_rfq_imageRowChangeEventHandler tb_rfq_imageRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.gk = ((tb_rfq_imageRowChangeEventHandler)(global::System.Delegate.Combine(this.gk, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.gk = ((tb_rfq_imageRowChangeEventHandler)(global::System.Delegate.Remove(this.gk, value)));
+                }
+            }
             
             /// <summary>
             /// Subscribers are stored in the gl delegate. OnRowDeleted raises gl, so this event
