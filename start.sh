@@ -1,8 +1,13 @@
 #!/usr/bin/env bash
-# Builds TorveRia and starts it with Mono (under Xvfb with a window manager where there is no display).
+# Builds TorveRia, creates its database from the schema and the sample catalog where it is
+# missing, and starts it with Mono (under Xvfb with a window manager where there is no display).
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build src/TorveRia.csproj -c Release -o out
+if [ ! -f out/Data/tortarel.mdb ]; then
+	mkdir -p out/Data
+	cat src/Data/tortarel.sql stubs/catalog.sql | sqlite3 out/Data/tortarel.mdb
+fi
 cd out
 if [ -n "${DISPLAY:-}" ]; then
 	exec mono TorveRia.exe

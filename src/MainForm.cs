@@ -1,6 +1,9 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
+using TorveRia.Dialogs;
 using TorveRia.Properties;
 
 namespace TorveRia
@@ -10,6 +13,8 @@ namespace TorveRia
 	{
 		private readonly MenuStrip menuStrip;
 		private readonly Panel contentPanel;
+		// 之前显示的模块，供“返回”使用
+		private readonly Stack<Control> shownBefore = new Stack<Control>();
 
 		public MainForm()
 		{
@@ -21,9 +26,46 @@ namespace TorveRia
 			this.contentPanel = new Panel();
 			this.contentPanel.Dock = DockStyle.Fill;
 			this.menuStrip = new MenuStrip();
+			this.menuStrip.Items.Add("选择车型", null, this.chooseStyle_Click);
 			this.Controls.Add(this.contentPanel);
 			this.Controls.Add(this.menuStrip);
 			this.MainMenuStrip = this.menuStrip;
 		}
+
+		// 显示模块，当前模块留待“返回”
+		public void ShowModule(Control module)
+		{
+			if (this.contentPanel.Controls.Count > 0)
+			{
+				this.shownBefore.Push(this.contentPanel.Controls[0]);
+				this.contentPanel.Controls.Clear();
+			}
+			module.Dock = DockStyle.Fill;
+			this.contentPanel.Controls.Add(module);
+		}
+
+		// 回到之前显示的模块
+		public void GoBack()
+		{
+			this.contentPanel.Controls.Clear();
+			if (this.shownBefore.Count > 0)
+			{
+				this.contentPanel.Controls.Add(this.shownBefore.Pop());
+			}
+		}
+
+		private void chooseStyle_Click(object sender, EventArgs e)
+		{
+			using (ChooseStyle dialog = new ChooseStyle())
+			{
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+				{
+					this.ChosenStyle = dialog.SelectedStyleRow;
+				}
+			}
+		}
+
+		// 最近选择的车型
+		public Data.TortarelDataSet.tb_styleRow ChosenStyle { get; private set; }
 	}
 }

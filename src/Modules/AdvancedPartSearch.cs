@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
-using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using System.IO;
 using TorveRia.Dialogs;
 using TorveRia.Data;
