@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using TorveRia.Dialogs;
+using TorveRia.Modules;
 using TorveRia.Properties;
 
 namespace TorveRia
@@ -24,6 +25,7 @@ namespace TorveRia
 			this.StartPosition = FormStartPosition.CenterScreen;
 
 			this.contentPanel = new Panel();
+			this.contentPanel.Name = "contentPanel";
 			this.contentPanel.Dock = DockStyle.Fill;
 			this.menuStrip = new MenuStrip();
 			this.menuStrip.Items.Add("选择车型", null, this.chooseStyle_Click);
@@ -44,10 +46,13 @@ namespace TorveRia
 			this.contentPanel.Controls.Add(module);
 		}
 
-		// 回到之前显示的模块
+		// 关闭当前模块，回到之前显示的模块
 		public void GoBack()
 		{
-			this.contentPanel.Controls.Clear();
+			while (this.contentPanel.Controls.Count > 0)
+			{
+				this.contentPanel.Controls[0].Dispose();
+			}
 			if (this.shownBefore.Count > 0)
 			{
 				this.contentPanel.Controls.Add(this.shownBefore.Pop());
@@ -60,12 +65,11 @@ namespace TorveRia
 			{
 				if (dialog.ShowDialog(this) == DialogResult.OK)
 				{
-					this.ChosenStyle = dialog.SelectedStyleRow;
+					StyleList styleList = new StyleList();
+					styleList.LoadStyleList(dialog.SelectedStyleRow.fd_serialId_refid);
+					this.ShowModule(styleList);
 				}
 			}
 		}
-
-		// 最近选择的车型
-		public Data.TortarelDataSet.tb_styleRow ChosenStyle { get; private set; }
 	}
 }

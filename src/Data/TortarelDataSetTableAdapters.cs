@@ -83,6 +83,10 @@ namespace TorveRia.Data.TortarelDataSetTableAdapters {
         public virtual int FillByFactoryId(TortarelDataSet.tb_serialDataTable dataTable, int factoryId) {
             return this.Fill(dataTable, SelectText + " AND (tb_serial.fd_factoryId_refid = ?) ORDER BY tb_serial.fd_serialId", factoryId);
         }
+        
+        public virtual int FillBySerialID(TortarelDataSet.tb_serialDataTable dataTable, int serialId) {
+            return this.Fill(dataTable, SelectText + " AND (tb_serial.fd_serialId = ?)", serialId);
+        }
     }
     
     public partial class tb_yearDesignTableAdapter : TableAdapterBase {
@@ -98,6 +102,57 @@ namespace TorveRia.Data.TortarelDataSetTableAdapters {
         
         public virtual int FillByYearDesignId(TortarelDataSet.tb_styleDataTable dataTable, int yearDesignId) {
             return this.Fill(dataTable, SelectText + " AND (tb_style.fd_yearDesignId_refid = ?) ORDER BY tb_style.fd_styleId", yearDesignId);
+        }
+        
+        public virtual int FillBySerialID(TortarelDataSet.tb_styleDataTable dataTable, int serialId) {
+            return this.Fill(dataTable, SelectText + " AND (tb_style.fd_serialId_refid = ?) ORDER BY tb_yearDesign.fd_yearDesignName, tb_style.fd_yearDesignId_refid, tb_style.fd_styleId", serialId);
+        }
+    }
+    
+    public partial class tb_imgOfStyleTableAdapter : TableAdapterBase {
+        
+        private const string SelectText = "SELECT tb_imgOfStyle.fd_imgOfStyleId, tb_imgOfStyle.fd_styleId_refid, tb_imgOfStyle.fd_filename, tb_imgOfStyle.fd_fileRename, tb_imgOfStyle.fd_imgPath, tb_imgOfStyle.fd_extensionName, tb_imgOfStyle.fd_note, tb_imgOfStyle.fd_serial FROM tb_imgOfStyle";
+        
+        public virtual int FillBySerialID(TortarelDataSet.tb_imgOfStyleDataTable dataTable, int serialId) {
+            return this.Fill(dataTable, SelectText + " INNER JOIN tb_style ON tb_imgOfStyle.fd_styleId_refid = tb_style.fd_styleId WHERE (tb_style.fd_serialId_refid = ?) ORDER BY tb_imgOfStyle.fd_imgOfStyleId", serialId);
+        }
+        
+        public virtual int FillByStyleId(TortarelDataSet.tb_imgOfStyleDataTable dataTable, int styleId) {
+            return this.Fill(dataTable, SelectText + " WHERE (tb_imgOfStyle.fd_styleId_refid = ?) ORDER BY tb_imgOfStyle.fd_imgOfStyleId", styleId);
+        }
+    }
+    
+    public partial class tb_imgOfYearDesignTableAdapter : TableAdapterBase {
+        
+        private const string SelectText = "SELECT tb_imgOfYearDesign.fd_imgId, tb_imgOfYearDesign.fd_yearDesignId_refid, tb_imgOfYearDesign.fd_filename, tb_imgOfYearDesign.fd_fileRename, tb_imgOfYearDesign.fd_imgPath, tb_imgOfYearDesign.fd_extensionName, tb_imgOfYearDesign.fd_note, tb_imgOfYearDesign.fd_serial FROM tb_imgOfYearDesign";
+        
+        public virtual int FillBySerialID(TortarelDataSet.tb_imgOfYearDesignDataTable dataTable, int serialId) {
+            return this.Fill(dataTable, SelectText + " INNER JOIN tb_yearDesign ON tb_imgOfYearDesign.fd_yearDesignId_refid = tb_yearDesign.fd_yearDesignId WHERE (tb_yearDesign.fd_serialId_refid = ?) ORDER BY tb_imgOfYearDesign.fd_imgId", serialId);
+        }
+        
+        public virtual int FillByYearDesignId(TortarelDataSet.tb_imgOfYearDesignDataTable dataTable, int yearDesignId) {
+            return this.Fill(dataTable, SelectText + " WHERE (tb_imgOfYearDesign.fd_yearDesignId_refid = ?) ORDER BY tb_imgOfYearDesign.fd_imgId", yearDesignId);
+        }
+    }
+    
+    public partial class tb_4sShopTableAdapter : TableAdapterBase {
+        
+        public virtual int FillByFactoryID(TortarelDataSet.tb_4sShopDataTable dataTable, int factoryId) {
+            return this.Fill(dataTable, "SELECT tb_4sShop.fd_4sShopId, tb_4sShop.fd_4sShopName, tb_4sShop.fd_provinceCode_refcode, tb_4sShop.fd_regionCode_refcode, tb_4sShop.fd_address, tb_4sShop.fd_zipCode, tb_4sShop.fd_tel, tb_4sShop.fd_fax, tb_4sShop.fd_marketBrand_refid, tb_4sShop.fd_marketFactory_refid, tb_province.fd_provinceName, tb_region.fd_regionName FROM ((tb_4sShop LEFT OUTER JOIN tb_province ON tb_4sShop.fd_provinceCode_refcode = tb_province.fd_provinceCode) LEFT OUTER JOIN tb_region ON tb_4sShop.fd_regionCode_refcode = tb_region.fd_regionCode) WHERE (tb_4sShop.fd_marketFactory_refid = ?) ORDER BY tb_4sShop.fd_provinceCode_refcode, tb_4sShop.fd_4sShopId", factoryId);
+        }
+    }
+    
+    public partial class tb_partsInfoTableAdapter : TableAdapterBase {
+        
+        public virtual int FillByStyleId(TortarelDataSet.tb_partsInfoDataTable dataTable, global::System.Nullable<int> styleId) {
+            return this.Fill(dataTable, "SELECT fd_partsId, fd_styleId_refid, fd_partsCode, fd_partsName FROM tb_partsInfo WHERE (fd_styleId_refid = ?) ORDER BY fd_partsId", styleId);
+        }
+    }
+    
+    public partial class TB_ManHourOfProjectTableAdapter : TableAdapterBase {
+        
+        public virtual int FillByPriceLevelID(TortarelDataSet.TB_ManHourOfProjectDataTable dataTable, int priceLevelId) {
+            return this.Fill(dataTable, "SELECT TB_ManHourOfProject.ID, TB_ManHourOfProject.TypeID, TB_ManHourOfProject.PartID, TB_ManHourOfProject.ProjectID, TB_ManHourOfProject.PriceLevelID, TB_ManHourOfProject.ManHour, TB_ManHourPart.Name AS PartName, TB_ManHourProject.Name AS ProjectName FROM ((TB_ManHourOfProject INNER JOIN TB_ManHourPart ON TB_ManHourOfProject.PartID = TB_ManHourPart.ID) INNER JOIN TB_ManHourProject ON TB_ManHourOfProject.ProjectID = TB_ManHourProject.ID) WHERE (TB_ManHourOfProject.PriceLevelID = ?) ORDER BY TB_ManHourOfProject.PartID, TB_ManHourOfProject.ProjectID", priceLevelId);
         }
     }
 }

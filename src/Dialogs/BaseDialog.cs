@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace TorveRia.Dialogs
@@ -14,6 +15,34 @@ namespace TorveRia.Dialogs
             this.MinimizeBox = false;
             this.MaximizeBox = false;
             this.ShowInTaskbar = false;
+        }
+
+        /// <summary>
+        /// Fills the dialog with a read-only grid of the given columns ("field:caption") of dataSource.
+        /// </summary>
+        protected DataGridView AddGrid(object dataSource, params string[] columns)
+        {
+            DataGridView grid = new DataGridView();
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            grid.AllowUserToAddRows = false;
+            grid.AllowUserToDeleteRows = false;
+            grid.AutoGenerateColumns = false;
+            grid.RowHeadersVisible = false;
+            foreach (string column in columns)
+            {
+                string[] parts = column.Split(':');
+                DataGridViewTextBoxColumn c = new DataGridViewTextBoxColumn();
+                c.DataPropertyName = parts[0];
+                c.Name = parts[0];
+                c.HeaderText = parts[1];
+                c.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+                grid.Columns.Add(c);
+            }
+            grid.DataSource = dataSource;
+            this.ClientSize = new Size(760, 420);
+            this.Controls.Add(grid);
+            return grid;
         }
     }
 }

@@ -106,6 +106,9 @@ namespace TorveRia.Modules
 
         private void simpleButton1_Click(object sender, EventArgs e)
         {
+            MainForm mainForm = this.FindForm() as MainForm;
+            if (mainForm != null)
+                mainForm.GoBack();
         }
 
         private void loadStyleImage(TortarelDataSet.tb_imgOfStyleRow imgRow)

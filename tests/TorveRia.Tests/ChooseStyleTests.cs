@@ -8,7 +8,7 @@ namespace TorveRia.Tests
 	public class ChooseStyleTests
 	{
 		internal const string Catalog = @"
-INSERT INTO tb_brand (fd_brandId, fd_brandName, fd_showYn, fd_1stLetter) VALUES (1, '奥迪', 1, 'A'), (2, '本田', 1, 'B'), (3, '隐藏', 0, 'Y');
+INSERT INTO tb_brand (fd_brandId, fd_brandName, fd_imgFile, fd_showYn, fd_1stLetter) VALUES (1, '奥迪', 'a.png', 1, 'A'), (2, '本田', 'b.png', 1, 'B'), (3, '隐藏', '', 0, 'Y');
 INSERT INTO tb_factory (fd_factoryId, fd_brandId_refid, fd_factoryName, fd_showYn, fd_vinTitle, fd_vinArticle) VALUES (10, 1, '一汽奥迪', 1, 'VIN规则', 'LFV'), (11, 1, '奥迪进口', 1, NULL, NULL), (20, 2, '广汽本田', 1, NULL, NULL);
 INSERT INTO tb_serial (fd_serialId, fd_factoryId_refid, fd_serialName, fd_showYn, fd_serialvinTitle, fd_serialvinArticle) VALUES (100, 10, 'A4L', 1, '装配', '铭牌在B柱'), (101, 10, 'A6L', 1, NULL, NULL), (200, 20, '雅阁', 1, NULL, NULL);
 INSERT INTO tb_yearDesign (fd_yearDesignId, fd_serialId_refid, fd_yearDesignName, fd_remark, fd_showYn) VALUES (1000, 100, '2009款', NULL, 1), (1001, 100, '2010款', '改款', 1), (1002, 100, '2008款', '', 0), (2000, 200, '2008款', NULL, 1);
