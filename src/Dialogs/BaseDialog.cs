@@ -29,6 +29,7 @@ namespace TorveRia.Dialogs
             grid.AllowUserToDeleteRows = false;
             grid.AutoGenerateColumns = false;
             grid.RowHeadersVisible = false;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             foreach (string column in columns)
             {
                 string[] parts = column.Split(':');
@@ -36,7 +37,6 @@ namespace TorveRia.Dialogs
                 c.DataPropertyName = parts[0];
                 c.Name = parts[0];
                 c.HeaderText = parts[1];
-                c.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                 grid.Columns.Add(c);
             }
             grid.DataSource = dataSource;
