@@ -29,6 +29,8 @@ namespace TorveRia
 			this.contentPanel.Dock = DockStyle.Fill;
 			this.menuStrip = new MenuStrip();
 			this.menuStrip.Items.Add("选择车型", null, this.chooseStyle_Click);
+			this.menuStrip.Items.Add("新建定损单", null, this.newSettingLose_Click);
+			this.menuStrip.Items.Add("打开定损单", null, this.openSettingLose_Click);
 			this.Controls.Add(this.contentPanel);
 			this.Controls.Add(this.menuStrip);
 			this.MainMenuStrip = this.menuStrip;
@@ -69,6 +71,32 @@ namespace TorveRia
 					styleList.LoadStyleList(dialog.SelectedStyleRow.fd_serialId_refid);
 					this.ShowModule(styleList);
 				}
+			}
+		}
+
+		private void newSettingLose_Click(object sender, EventArgs e)
+		{
+			// 控件创建时即为新定损单（NewSettingLose）
+			this.ShowModule(new SettingLoseCtrl());
+		}
+
+		private void openSettingLose_Click(object sender, EventArgs e)
+		{
+			using (InputLoseIdForm dialog = new InputLoseIdForm())
+			{
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+				{
+					return;
+				}
+				Data.TortarelDataSet.LoseListDataTable table = new Data.TortarelDataSet.LoseListDataTable();
+				if (new Data.TortarelDataSetTableAdapters.LoseListTableAdapter().FillByLoseId(table, dialog.LoseId) == 0)
+				{
+					Common.MsgBox(this, "没有此定损单！");
+					return;
+				}
+				SettingLoseCtrl settingLose = new SettingLoseCtrl();
+				settingLose.LoadSettingLose(dialog.LoseId);
+				this.ShowModule(settingLose);
 			}
 		}
 	}

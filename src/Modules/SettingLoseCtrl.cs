@@ -216,6 +216,18 @@ namespace TorveRia.Modules {
             {
                 Common.MsgBox(this, "不能打印未生成的定损单！");
             }
+            else
+            {
+                // The report is prepared as the report-design handler prepares it: the saved
+                // layout when there is one, bound to the whole dataset.
+                DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
+                if (File.Exists(this.reportFileName))
+                {
+                    report.LoadLayout(this.reportFileName);
+                }
+                report.DataSource = this.tortarelDataSet;
+                report.ShowPreviewDialog();
+            }
         }
 
         private void simpleButtonReportDesign_Click(object sender, EventArgs e)
@@ -318,9 +330,10 @@ namespace TorveRia.Modules {
 
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            // e.RowHandle is used directly as the table index, which matches the grid order
-            // because sorting, grouping and filtering are turned off in the grid options.
-            TortarelDataSet.LoseItemRow loseItemRow = this.tortarelDataSet.LoseItem[e.RowHandle];
+            // e.RowHandle indexes the rows the grid shows, the binding source's list. The table
+            // index can differ: a deleted saved item stays in the table until the next save but
+            // is no longer shown.
+            TortarelDataSet.LoseItemRow loseItemRow = (TortarelDataSet.LoseItemRow)((DataRowView)this.loseItemBindingSource[e.RowHandle]).Row;
             // Line total is unit price times quantity, e.g. 120 × 3 = 360. The footer sums this
             // column.
             loseItemRow.HeJi = loseItemRow.DanJia * loseItemRow.ShuLiang;
@@ -776,7 +789,7 @@ namespace TorveRia.Modules {
             this.labelControl19.Size = new Size(0x48, 14);
             this.labelControl19.TabIndex = 0x24;
             this.labelControl19.Text = "维修工时总计";
-            this.textEdit15.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "ShiJiuFei", true));
+            this.textEdit15.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "ShiJiuFeiHeJi", true));
             this.textEdit15.Location = new Point(0x1c4, 0x1c6);
             this.textEdit15.Name = "textEdit15";
             this.textEdit15.Properties.EditFormat.FormatType = FormatType.Numeric;
