@@ -8,6 +8,7 @@ if [ ! -f out/Data/tortarel.mdb ]; then
 	mkdir -p out/Data
 	cat src/Data/tortarel.sql stubs/catalog.sql | sqlite3 out/Data/tortarel.mdb
 fi
+cp -r stubs/images/. out/
 cd out
 if [ -n "${DISPLAY:-}" ]; then
 	exec mono TorveRia.exe

@@ -31,6 +31,7 @@ namespace TorveRia
 			this.menuStrip.Items.Add("选择车型", null, this.chooseStyle_Click);
 			this.menuStrip.Items.Add("新建定损单", null, this.newSettingLose_Click);
 			this.menuStrip.Items.Add("打开定损单", null, this.openSettingLose_Click);
+			this.menuStrip.Items.Add("配件查询", null, delegate { this.ShowModule(new AdvancedPartSearch()); });
 			this.Controls.Add(this.contentPanel);
 			this.Controls.Add(this.menuStrip);
 			this.MainMenuStrip = this.menuStrip;
