@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -34,13 +33,11 @@ INSERT INTO tb_imgOfYearDesign (fd_imgId, fd_yearDesignId_refid, fd_fileRename) 
 
 		public AdvancedPartSearchTests()
 		{
-			// As under Application.Run: the background worker reports back on this thread.
-			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 			Directory.CreateDirectory(dir);
 			Environment.CurrentDirectory = dir;
 			db = TestDatabase.Create(ChooseStyleTests.Catalog + Rows);
-			Draw("StyleImg/s1.png", 80, 40, Color.Red);
-			Draw("YearDesignImg/y1001.png", 60, 40, Color.Blue);
+			Ui.DrawImage("StyleImg/s1.png", 80, 40, Color.Red);
+			Ui.DrawImage("YearDesignImg/y1001.png", 60, 40, Color.Blue);
 			main = new MainForm();
 			main.Show();
 			main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "配件查询").PerformClick();
@@ -56,22 +53,18 @@ INSERT INTO tb_imgOfYearDesign (fd_imgId, fd_yearDesignId_refid, fd_fileRename) 
 			SynchronizationContext.SetSynchronizationContext(oldContext);
 		}
 
-		private static void Draw(string file, int width, int height, Color color)
+		// As under Application.Run, the background worker reports back on this thread (xunit sets its
+		// own context before each test, so the test's actions set this one).
+		private static void UseWindowsFormsContext()
 		{
-			Directory.CreateDirectory(Path.GetDirectoryName(file));
-			using (Bitmap b = new Bitmap(width, height))
-			using (Graphics g = Graphics.FromImage(b))
-			{
-				g.Clear(color);
-				b.Save(file, ImageFormat.Png);
-			}
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 		}
 
-		private ComboBoxEdit Combo(string name) { SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext()); return Ui.Find<ComboBoxEdit>(search, "comboBoxEdit" + name); }
+		private ComboBoxEdit Combo(string name) { UseWindowsFormsContext(); return Ui.Find<ComboBoxEdit>(search, "comboBoxEdit" + name); }
 
 		private List<string> Search()
 		{
-			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			UseWindowsFormsContext();
 			Assert.Empty(Modal.Run(() => Ui.Find<Button>(search, "simpleButton1").PerformClick()));
 			return Listed();
 		}

@@ -30,8 +30,8 @@ INSERT INTO TB_ManHourOfProject (ID, PartID, ProjectID, PriceLevelID, ManHour) V
 			Directory.CreateDirectory(dir);
 			Environment.CurrentDirectory = dir;
 			TestDatabase.Create(ChooseStyleTests.Catalog + Rows);
-			Ui.DrawImage("StyleImg/s1.png", 80, 40);
-			Ui.DrawImage("YearDesignImg/y1000.png", 60, 30);
+			Ui.DrawImage("StyleImg/s1.png", 80, 40, Color.Red);
+			Ui.DrawImage("YearDesignImg/y1000.png", 60, 30, Color.Blue);
 			main = new MainForm();
 			main.Show();
 		}

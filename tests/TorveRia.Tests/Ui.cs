@@ -38,11 +38,13 @@ namespace TorveRia.Tests
 				.Invoke(grid, new object[] { new DataGridViewCellEventArgs(Column(grid, fieldName), row) });
 		}
 
-		public static void DrawImage(string file, int width, int height)
+		public static void DrawImage(string file, int width, int height, Color color)
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(file));
 			using (Bitmap b = new Bitmap(width, height))
+			using (Graphics g = Graphics.FromImage(b))
 			{
+				g.Clear(color);
 				b.Save(file, ImageFormat.Png);
 			}
 		}
