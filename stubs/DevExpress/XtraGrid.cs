@@ -214,7 +214,7 @@ namespace DevExpress.XtraGrid
         private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             GridView view = View;
-            if (view == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !view.HasCustomDrawCell) return;
+            if (view == null || rows == null || e.RowIndex < 0 || e.RowIndex >= rows.Count || e.ColumnIndex < 0 || !view.HasCustomDrawCell) return;
             e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
             RowCellCustomDrawEventArgs args = new RowCellCustomDrawEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex), e.CellBounds, e.Graphics);
             view.RaiseCustomDrawCell(args);

@@ -135,6 +135,17 @@ INSERT INTO tb_imgOfYearDesign (fd_imgId, fd_yearDesignId_refid, fd_fileRename) 
 		}
 
 		[Fact]
+		public void ANewSearchAfterScrollingALongListShowsTheNewModels()
+		{
+			TestDatabase.Scalar(db, "WITH RECURSIVE n(i) AS (SELECT 100 UNION ALL SELECT i + 1 FROM n WHERE i < 129) INSERT INTO tb_style (fd_styleId, fd_brandId_refid, fd_yearDesignId_refid, fd_styleName, fd_showYn) SELECT i, 1, 1001, 'A4L ' || i, 1 FROM n");
+			Combo("Brand").SelectedIndex = 1;
+			Assert.Equal(35, Search().Count);
+			grid.CurrentCell = grid[Ui.Column(grid, "fd_styleName"), grid.RowCount - 1];
+			Ui.Find<TextEdit>(search, "textEdit1").Text = "quattro";
+			Assert.Equal(new[] { "A4L quattro" }, Search());
+		}
+
+		[Fact]
 		public void RowsShowYearRemarkLinksAndThumbnails()
 		{
 			Combo("Brand").SelectedIndex = 1;
