@@ -176,9 +176,15 @@ namespace DevExpress.XtraGrid
                 : DataGridViewContentAlignment.MiddleLeft;
         }
 
+        // The grid may ask for a row the bound list no longer has while it removes rows.
+        private bool HasRow(int rowIndex)
+        {
+            return rows != null && rowIndex >= 0 && rowIndex < rows.Count;
+        }
+
         private PropertyDescriptor FieldAt(int columnIndex, int rowIndex)
         {
-            return rows == null || rowIndex < 0 || rowIndex >= rows.Count || columnIndex < 0 ? null : fields.Find(ColumnAt(columnIndex).FieldName, true);
+            return !HasRow(rowIndex) || columnIndex < 0 ? null : fields.Find(ColumnAt(columnIndex).FieldName, true);
         }
 
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -214,7 +220,7 @@ namespace DevExpress.XtraGrid
         private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             GridView view = View;
-            if (view == null || rows == null || e.RowIndex < 0 || e.RowIndex >= rows.Count || e.ColumnIndex < 0 || !view.HasCustomDrawCell) return;
+            if (view == null || !HasRow(e.RowIndex) || e.ColumnIndex < 0 || !view.HasCustomDrawCell) return;
             e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
             RowCellCustomDrawEventArgs args = new RowCellCustomDrawEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex), e.CellBounds, e.Graphics);
             view.RaiseCustomDrawCell(args);
