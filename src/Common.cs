@@ -226,10 +226,11 @@ namespace TorveRia
 		/// <returns></returns>
 		public static System.Data.DataSet GetExcelDataSet(string strExcelFile)
 		{
+			System.Data.OleDb.OleDbConnection myConn = null;
 			try
 			{
 				string strCon = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strExcelFile + ";Extended Properties='Excel 8.0;HDR=Yes;';";
-				System.Data.OleDb.OleDbConnection myConn = new System.Data.OleDb.OleDbConnection(strCon);
+				myConn = new System.Data.OleDb.OleDbConnection(strCon);
 				System.Data.DataTable myDataTable = null;
 				string strTable = "";
 
@@ -252,8 +253,10 @@ namespace TorveRia
 			}
 			catch (Exception e)
 			{
-				// Any failure, including a workbook with no sheets, gives null.
+				// Any failure, including a workbook with no sheets, closes the workbook and gives null.
 				System.Diagnostics.Trace.WriteLine(e.Message);
+				if (myConn != null)
+					myConn.Dispose();
 				return null;
 			}
 		}

@@ -45,7 +45,7 @@ namespace TorveRia.Modules
         {
             if (e.Column == gridColumn3)
             {
-                TortarelDataSet.tb_styleRow row = tortarelDataSet.tb_style[e.RowHandle];
+                TortarelDataSet.tb_styleRow row = (TortarelDataSet.tb_styleRow)gridView1.GetDataRow(e.RowHandle);
                 Image image = styleImages[row.fd_styleId] as Image;
                 if (image == null)
                 {
@@ -69,7 +69,10 @@ namespace TorveRia.Modules
 
         private void gridView1_RowCellClick(object sender, DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs e)
         {
-            TortarelDataSet.tb_styleRow row = tortarelDataSet.tb_style[e.RowHandle];
+            // A row handle is the grid's order, not the table's; a group row has no data row.
+            TortarelDataSet.tb_styleRow row = (TortarelDataSet.tb_styleRow)gridView1.GetDataRow(e.RowHandle);
+            if (row == null)
+                return;
             if (e.Column == colfd_styleName)
             {
                 using (PartInfoForm form = new PartInfoForm(row))
@@ -119,26 +122,33 @@ namespace TorveRia.Modules
                 image = yearDesignImages[styleRow.fd_yearDesignId_refid] as Image;
                 if (image != null)
                 {
-                    DataRow[] rows = tortarelDataSet.tb_imgOfYearDesign.Select("fd_yearDesignId_refid=" + styleRow.fd_yearDesignId_refid.ToString(), "fd_imgId desc");
-                    if (rows.Length > 0)
+                    // The background worker refills this table; the lock keeps it whole while it is read.
+                    lock (tortarelDataSet.tb_imgOfYearDesign)
                     {
-                        TortarelDataSet.tb_imgOfYearDesignRow imgRow = rows[0] as TortarelDataSet.tb_imgOfYearDesignRow;
-                        using(StyleImageForm form = new StyleImageForm(styleRow.fd_styleName + " " + styleRow.fd_remark,"YearDesignImg/" + imgRow.fd_fileRename))
+                        DataRow[] rows = tortarelDataSet.tb_imgOfYearDesign.Select("fd_yearDesignId_refid=" + styleRow.fd_yearDesignId_refid.ToString(), "fd_imgId desc");
+                        if (rows.Length > 0)
                         {
-                            form.ShowDialog(this);
+                            TortarelDataSet.tb_imgOfYearDesignRow imgRow = rows[0] as TortarelDataSet.tb_imgOfYearDesignRow;
+                            using(StyleImageForm form = new StyleImageForm(styleRow.fd_styleName + " " + styleRow.fd_remark,"YearDesignImg/" + imgRow.fd_fileRename))
+                            {
+                                form.ShowDialog(this);
+                            }
                         }
                     }
                 }
             }
             else
             {
-                DataRow[] rows = tortarelDataSet.tb_imgOfStyle.Select("fd_styleId_refid=" + styleRow.fd_styleId.ToString(), "fd_imgOfStyleId desc");
-                if (rows.Length > 0)
+                lock (tortarelDataSet.tb_imgOfStyle)
                 {
-                    TortarelDataSet.tb_imgOfStyleRow imgRow = rows[0] as TortarelDataSet.tb_imgOfStyleRow;
-                    using(StyleImageForm form = new StyleImageForm(styleRow.fd_styleName + " " + styleRow.fd_remark,"StyleImg/" + imgRow.fd_fileRename))
+                    DataRow[] rows = tortarelDataSet.tb_imgOfStyle.Select("fd_styleId_refid=" + styleRow.fd_styleId.ToString(), "fd_imgOfStyleId desc");
+                    if (rows.Length > 0)
                     {
-                        form.ShowDialog(this);
+                        TortarelDataSet.tb_imgOfStyleRow imgRow = rows[0] as TortarelDataSet.tb_imgOfStyleRow;
+                        using(StyleImageForm form = new StyleImageForm(styleRow.fd_styleName + " " + styleRow.fd_remark,"StyleImg/" + imgRow.fd_fileRename))
+                        {
+                            form.ShowDialog(this);
+                        }
                     }
                 }
             }
@@ -320,7 +330,7 @@ namespace TorveRia.Modules
                 TortarelDataSet.tb_styleRow row = tortarelDataSet.tb_style[i];
                 if (row.fd_styleId == e.ProgressPercentage)
                 {
-                    gridView1.RefreshRowCell(i, this.gridColumn3);
+                    gridView1.RefreshRowCell(gridView1.GetRowHandle(i), this.gridColumn3);
                     return;
                 }
             }
@@ -331,7 +341,9 @@ namespace TorveRia.Modules
             styleImages.Clear();
             yearDesignImages.Clear();
 
-            this.tortarelDataSet.tb_imgOfStyle.Clear();
+            // A click on a photo reads the image tables on the UI thread, so they change only under their lock.
+            lock (this.tortarelDataSet.tb_imgOfStyle)
+                this.tortarelDataSet.tb_imgOfStyle.Clear();
             tb_imgOfStyleTableAdapter1.Connection.Open();
 
             #region Load style images
@@ -342,24 +354,28 @@ namespace TorveRia.Modules
                     tb_imgOfStyleTableAdapter1.Connection.Close(); 
                     return;
                 }
-                this.tb_imgOfStyleTableAdapter1.FillByStyleId(this.tortarelDataSet.tb_imgOfStyle, styleRow.fd_styleId);
-
-                foreach (TortarelDataSet.tb_imgOfStyleRow imgRow in tortarelDataSet.tb_imgOfStyle)
+                lock (this.tortarelDataSet.tb_imgOfStyle)
                 {
-                    if (backgroundWorker1.CancellationPending)
-                    {
-                        tb_imgOfStyleTableAdapter1.Connection.Close();
-                        return; 
-                    }
+                    this.tb_imgOfStyleTableAdapter1.FillByStyleId(this.tortarelDataSet.tb_imgOfStyle, styleRow.fd_styleId);
 
-                    loadStyleImage(imgRow);
-                    backgroundWorker1.ReportProgress(styleRow.fd_styleId);
+                    foreach (TortarelDataSet.tb_imgOfStyleRow imgRow in tortarelDataSet.tb_imgOfStyle)
+                    {
+                        if (backgroundWorker1.CancellationPending)
+                        {
+                            tb_imgOfStyleTableAdapter1.Connection.Close();
+                            return; 
+                        }
+
+                        loadStyleImage(imgRow);
+                        backgroundWorker1.ReportProgress(styleRow.fd_styleId);
+                    }
                 }
             }
             tb_imgOfStyleTableAdapter1.Connection.Close();
             #endregion
             #region Load YearDesign Images
-            this.tortarelDataSet.tb_imgOfYearDesign.Clear();
+            lock (this.tortarelDataSet.tb_imgOfYearDesign)
+                this.tortarelDataSet.tb_imgOfYearDesign.Clear();
             tb_imgOfYearDesignTableAdapter1.Connection.Open();
             {
                 Hashtable hash = new Hashtable(tortarelDataSet.tb_style.Count);
@@ -374,17 +390,20 @@ namespace TorveRia.Modules
                     if (!hash.Contains(styleRow.fd_yearDesignId_refid))
                     {
                         hash.Add(styleRow.fd_yearDesignId_refid, null);
-                        tb_imgOfYearDesignTableAdapter1.FillByYearDesignId(tortarelDataSet.tb_imgOfYearDesign, styleRow.fd_yearDesignId_refid);
-
-                        foreach (TortarelDataSet.tb_imgOfYearDesignRow imgRow in tortarelDataSet.tb_imgOfYearDesign)
+                        lock (this.tortarelDataSet.tb_imgOfYearDesign)
                         {
-                            if (backgroundWorker1.CancellationPending)
-                            {
-                                tb_imgOfYearDesignTableAdapter1.Connection.Close(); 
-                                return;
-                            }
+                            tb_imgOfYearDesignTableAdapter1.FillByYearDesignId(tortarelDataSet.tb_imgOfYearDesign, styleRow.fd_yearDesignId_refid);
 
-                            loadYearDesignImage(imgRow);
+                            foreach (TortarelDataSet.tb_imgOfYearDesignRow imgRow in tortarelDataSet.tb_imgOfYearDesign)
+                            {
+                                if (backgroundWorker1.CancellationPending)
+                                {
+                                    tb_imgOfYearDesignTableAdapter1.Connection.Close(); 
+                                    return;
+                                }
+
+                                loadYearDesignImage(imgRow);
+                            }
                         }
                     }
                 }
@@ -423,8 +442,8 @@ namespace TorveRia.Modules
 
             try
             {
-                Image image = Image.FromFile(fileName);
-                yearDesignImages[imgRow.fd_yearDesignId_refid] = Common.GenerateThumbnail(image, gridView1.RowHeight);
+                using (Image image = Image.FromFile(fileName))
+                    yearDesignImages[imgRow.fd_yearDesignId_refid] = Common.GenerateThumbnail(image, gridView1.RowHeight);
             }
             catch
             {

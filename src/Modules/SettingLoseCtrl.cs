@@ -243,6 +243,8 @@ namespace TorveRia.Modules {
             report.DataSource = this.tortarelDataSet;
             base2.OpenReport(report);
             base2.ShowDialog(this);
+            base2.Dispose();
+            report.Dispose();
         }
 
         private void simpleButtonSaveLose_Click(object sender, EventArgs e)
@@ -279,12 +281,12 @@ namespace TorveRia.Modules {
             try
             {
                 // Repair-hours total is the sum of the four hour fields, e.g. 2 + 3 + 1 + 4 = 10.
-                // If any field is empty or not an integer, Parse throws and the total keeps its
-                // previous value.
+                // If any field is empty or not an integer, Parse throws and the total is cleared.
                 this.textEdit14.Text = (((int.Parse(this.textEdit11.Text) + int.Parse(this.textEdit12.Text)) + int.Parse(this.textEdit13.Text)) + int.Parse(this.textEdit10.Text)).ToString();
             }
             catch
             {
+                this.textEdit14.Text = string.Empty;
             }
         }
 
@@ -293,12 +295,13 @@ namespace TorveRia.Modules {
             try
             {
                 // Total = materials + rescue + property damage + labour − salvage value, e.g. 500
-                // + 100 + 50 + 300 − 80 = 870. Any empty or non-integer field leaves the total
-                // unchanged.
+                // + 100 + 50 + 300 − 80 = 870. Any empty or non-integer field clears the total, so
+                // no earlier total is saved with the sheet.
                 this.textEdit21.Text = (((((int.Parse(this.textEdit20.Text) + int.Parse(this.textEdit17.Text)) + int.Parse(this.textEdit18.Text)) + int.Parse(this.textEdit19.Text)) - int.Parse(this.textEdit22.Text))).ToString();
             }
             catch
             {
+                this.textEdit21.Text = string.Empty;
             }
         }
 

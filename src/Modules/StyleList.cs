@@ -33,7 +33,11 @@ namespace TorveRia.Modules
         public void LoadStyleList(int serialId)
         {
             // Both caches are cleared first because keys from a previously shown series would
-            // otherwise still match rows of this one.
+            // otherwise still match rows of this one; their thumbnails are disposed with them.
+            foreach (Image image in styleImages.Values)
+                image.Dispose();
+            foreach (Image image in yearDesignImages.Values)
+                image.Dispose();
             styleImages.Clear();
             yearDesignImages.Clear();
             tb_serialTableAdapter1.FillBySerialID(tortarelDataSet.tb_serial, serialId);
@@ -50,7 +54,9 @@ namespace TorveRia.Modules
                 // stays in place.
                 try
                 {
-                    this.pictureBox1.Image = Image.FromFile(fileName);
+                    Image logo = Image.FromFile(fileName);
+                    this.pictureBox1.Image?.Dispose();
+                    this.pictureBox1.Image = logo;
                 }
                 catch
                 { }                
@@ -142,8 +148,8 @@ namespace TorveRia.Modules
                 return;
             try
             {
-                Image img = Image.FromFile(filePath);
-                yearDesignImages[imgRow.fd_yearDesignId_refid] = Common.GenerateThumbnail(img, gridView1.RowHeight);
+                using (Image img = Image.FromFile(filePath))
+                    yearDesignImages[imgRow.fd_yearDesignId_refid] = Common.GenerateThumbnail(img, gridView1.RowHeight);
             }
             catch
             {

@@ -71,7 +71,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnTextChanged(e);
             if (settingText) return;
-            EditValue = Text;
+            // An emptied editor holds no value, so a bound field is cleared too.
+            EditValue = Text.Length == 0 ? null : Text;
             BindingPost.Write(this);
         }
     }

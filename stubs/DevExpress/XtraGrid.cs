@@ -120,6 +120,9 @@ namespace DevExpress.XtraGrid
 
         internal bool FocusGrid() { return grid.Focus(); }
 
+        // Row handles are the bound list's indexes: the grid neither sorts nor groups.
+        internal DataRow GetDataRow(int rowHandle) { return HasRow(rowHandle) ? (rows[rowHandle] as DataRowView)?.Row : null; }
+
         /// <summary>Rebuilds the inner grid's columns from the main view and follows the data source's list.</summary>
         internal void Sync()
         {
@@ -360,6 +363,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public void RefreshData() { GridControl?.RefreshData(); }
+        public DataRow GetDataRow(int rowHandle) { return GridControl?.GetDataRow(rowHandle); }
+        public int GetRowHandle(int dataSourceIndex) { return dataSourceIndex; }
         public void RefreshRowCell(int rowHandle, GridColumn column) { GridControl?.RefreshRowCell(rowHandle, column); }
         public bool Focus() { return GridControl != null && GridControl.FocusGrid(); }
 

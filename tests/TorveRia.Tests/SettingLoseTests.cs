@@ -105,7 +105,7 @@ INSERT INTO LoseList (ID, BaoAnHao, YiShengCheng) VALUES (1, 'A', 1), (2, 'B', 1
 		[Fact]
 		public void TotalsFollowTheirFields()
 		{
-			TestDatabase.Create("");
+			string db = TestDatabase.Create("");
 			SettingLoseCtrl ctrl = Open();
 			// 拆装, 钣金, 喷漆, 机修 → 维修工时总计
 			Type(ctrl, "textEdit11", "2");
@@ -122,6 +122,13 @@ INSERT INTO LoseList (ID, BaoAnHao, YiShengCheng) VALUES (1, 'A', 1), (2, 'B', 1
 			Assert.Equal("870", Text(ctrl, "textEdit21"));
 			Type(ctrl, "textEdit12", "14");
 			Assert.Equal("20", Text(ctrl, "textEdit14"));
+			// A field cleared: the total is cleared, and neither the old total nor the cleared value is saved.
+			Type(ctrl, "textEdit22", "");
+			Assert.Equal("", Text(ctrl, "textEdit21"));
+			Click(ctrl, "simpleButtonSaveLose");
+			Assert.Equal(1L, Count(db, "SELECT COUNT(*) FROM LoseList WHERE CaiLiaoFei = 500 AND CanZhi IS NULL AND HeJi IS NULL"));
+			Type(ctrl, "textEdit12", "");
+			Assert.Equal("", Text(ctrl, "textEdit14"));
 		}
 
 		[Fact]
