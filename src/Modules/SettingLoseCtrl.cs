@@ -333,10 +333,9 @@ namespace TorveRia.Modules {
 
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            // e.RowHandle indexes the rows the grid shows, the binding source's list. The table
-            // index can differ: a deleted saved item stays in the table until the next save but
-            // is no longer shown.
-            TortarelDataSet.LoseItemRow loseItemRow = (TortarelDataSet.LoseItemRow)((DataRowView)this.loseItemBindingSource[e.RowHandle]).Row;
+            // e.RowHandle indexes the rows the grid shows, not the table: a deleted saved item
+            // stays in the table until the next save but is no longer shown.
+            TortarelDataSet.LoseItemRow loseItemRow = (TortarelDataSet.LoseItemRow)this.gridView1.GetDataRow(e.RowHandle);
             // Line total is unit price times quantity, e.g. 120 × 3 = 360. The footer sums this
             // column.
             loseItemRow.HeJi = loseItemRow.DanJia * loseItemRow.ShuLiang;
