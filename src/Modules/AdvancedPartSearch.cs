@@ -122,8 +122,8 @@ namespace TorveRia.Modules
                 image = yearDesignImages[styleRow.fd_yearDesignId_refid] as Image;
                 if (image != null)
                 {
-                    // The background worker refills this table; the lock keeps it whole while it is read.
-                    lock (tortarelDataSet.tb_imgOfYearDesign)
+                    // The background worker fills the dataset's image tables; its lock keeps them whole while they are read.
+                    lock (tortarelDataSet)
                     {
                         DataRow[] rows = tortarelDataSet.tb_imgOfYearDesign.Select("fd_yearDesignId_refid=" + styleRow.fd_yearDesignId_refid.ToString(), "fd_imgId desc");
                         if (rows.Length > 0)
@@ -139,7 +139,7 @@ namespace TorveRia.Modules
             }
             else
             {
-                lock (tortarelDataSet.tb_imgOfStyle)
+                lock (tortarelDataSet)
                 {
                     DataRow[] rows = tortarelDataSet.tb_imgOfStyle.Select("fd_styleId_refid=" + styleRow.fd_styleId.ToString(), "fd_imgOfStyleId desc");
                     if (rows.Length > 0)
@@ -165,7 +165,8 @@ namespace TorveRia.Modules
             {
 
                 TorveRia.Data.TortarelDataSet.tb_brandRow row = tortarelDataSet.tb_brand[comboBoxEditBrand.SelectedIndex - 1];
-                tb_factoryTableAdapter1.FillByBrandId(tortarelDataSet.tb_factory, row.fd_brandId);
+                lock (tortarelDataSet)
+                    tb_factoryTableAdapter1.FillByBrandId(tortarelDataSet.tb_factory, row.fd_brandId);
 
                 foreach (TorveRia.Data.TortarelDataSet.tb_factoryRow factoryRow in tortarelDataSet.tb_factory)
                 {
@@ -183,7 +184,8 @@ namespace TorveRia.Modules
             {
 
                 TorveRia.Data.TortarelDataSet.tb_factoryRow row = tortarelDataSet.tb_factory[comboBoxEditFactory.SelectedIndex - 1];
-                tb_serialTableAdapter1.FillByFactoryId(tortarelDataSet.tb_serial, row.fd_factoryId);
+                lock (tortarelDataSet)
+                    tb_serialTableAdapter1.FillByFactoryId(tortarelDataSet.tb_serial, row.fd_factoryId);
 
                 foreach (TorveRia.Data.TortarelDataSet.tb_serialRow serialRow in tortarelDataSet.tb_serial)
                 {
@@ -201,7 +203,8 @@ namespace TorveRia.Modules
             {
 
                 TorveRia.Data.TortarelDataSet.tb_serialRow row = tortarelDataSet.tb_serial[comboBoxEditSerial.SelectedIndex - 1];
-                tb_yearDesignTableAdapter1.FillBySerialId(tortarelDataSet.tb_yearDesign, row.fd_serialId);
+                lock (tortarelDataSet)
+                    tb_yearDesignTableAdapter1.FillBySerialId(tortarelDataSet.tb_yearDesign, row.fd_serialId);
 
                 foreach (TorveRia.Data.TortarelDataSet.tb_yearDesignRow yearDesignRow in tortarelDataSet.tb_yearDesign)
                 {
@@ -341,8 +344,9 @@ namespace TorveRia.Modules
             styleImages.Clear();
             yearDesignImages.Clear();
 
-            // A click on a photo reads the image tables on the UI thread, so they change only under their lock.
-            lock (this.tortarelDataSet.tb_imgOfStyle)
+            // A fill changes the whole dataset's state (its constraints) and the UI thread fills and reads it too,
+            // so the image tables change only under the dataset's lock.
+            lock (this.tortarelDataSet)
                 this.tortarelDataSet.tb_imgOfStyle.Clear();
             tb_imgOfStyleTableAdapter1.Connection.Open();
 
@@ -354,7 +358,7 @@ namespace TorveRia.Modules
                     tb_imgOfStyleTableAdapter1.Connection.Close(); 
                     return;
                 }
-                lock (this.tortarelDataSet.tb_imgOfStyle)
+                lock (this.tortarelDataSet)
                 {
                     this.tb_imgOfStyleTableAdapter1.FillByStyleId(this.tortarelDataSet.tb_imgOfStyle, styleRow.fd_styleId);
 
@@ -374,7 +378,7 @@ namespace TorveRia.Modules
             tb_imgOfStyleTableAdapter1.Connection.Close();
             #endregion
             #region Load YearDesign Images
-            lock (this.tortarelDataSet.tb_imgOfYearDesign)
+            lock (this.tortarelDataSet)
                 this.tortarelDataSet.tb_imgOfYearDesign.Clear();
             tb_imgOfYearDesignTableAdapter1.Connection.Open();
             {
@@ -390,7 +394,7 @@ namespace TorveRia.Modules
                     if (!hash.Contains(styleRow.fd_yearDesignId_refid))
                     {
                         hash.Add(styleRow.fd_yearDesignId_refid, null);
-                        lock (this.tortarelDataSet.tb_imgOfYearDesign)
+                        lock (this.tortarelDataSet)
                         {
                             tb_imgOfYearDesignTableAdapter1.FillByYearDesignId(tortarelDataSet.tb_imgOfYearDesign, styleRow.fd_yearDesignId_refid);
 
