@@ -118,7 +118,7 @@ namespace TorveRia.Modules {
             // Both adapters clear their table before filling, so a load replaces the current sheet
             // and items instead of adding to them.
             this.loseListTableAdapter.FillByLoseId(this.tortarelDataSet.LoseList, loseId);
-            this.loseItemTableAdapter.FillByLoseId(this.tortarelDataSet.LoseItem, new int?(loseId));
+            this.loseItemTableAdapter.FillByLoseId(this.tortarelDataSet.LoseItem, loseId);
         }
 
         public void NewSettingLose()
@@ -130,22 +130,21 @@ namespace TorveRia.Modules {
             // handler reads the sheet through that index.
             this.loseListBindingSource.AddNew();
             this.loseListBindingSource.EndEdit();
-            TortarelDataSet.LoseListRow currentLoseList = this.tortarelDataSet.LoseList[0];
         }
 
         private void ResetLoseItemSerialNo()
         {
             int n = 1;
-            foreach (TortarelDataSet.LoseItemRow rows in this.tortarelDataSet.LoseItem)
+            foreach (TortarelDataSet.LoseItemRow row in this.tortarelDataSet.LoseItem)
             {
                 // Deleted rows stay in the table until the next save, so they are skipped.
                 // Numbering runs over the remaining rows only: deleting the 2nd of 4 gives 1, 2,
                 // 3.
-                if (rows.RowState == DataRowState.Deleted)
+                if (row.RowState == DataRowState.Deleted)
                 {
                     continue;
                 }
-                rows.SerialNo = n++;
+                row.SerialNo = n++;
             }
         }
 
@@ -232,7 +231,7 @@ namespace TorveRia.Modules {
 
         private void simpleButtonReportDesign_Click(object sender, EventArgs e)
         {
-            XRDesignFormExBase base2 = new CustomDesignForm();
+            XRDesignFormExBase designForm = new CustomDesignForm();
             DevExpress.XtraReports.UI.XtraReport report = new DevExpress.XtraReports.UI.XtraReport();
             // Without a saved layout, the designer opens a blank report. In both cases it is bound
             // to the whole dataset.
@@ -241,9 +240,9 @@ namespace TorveRia.Modules {
                 report.LoadLayout(this.reportFileName);
             }
             report.DataSource = this.tortarelDataSet;
-            base2.OpenReport(report);
-            base2.ShowDialog(this);
-            base2.Dispose();
+            designForm.OpenReport(report);
+            designForm.ShowDialog(this);
+            designForm.Dispose();
             report.Dispose();
         }
 
@@ -258,18 +257,18 @@ namespace TorveRia.Modules {
                 // they were loaded with.
                 this.tortarelDataSet.LoseList[0].ID = this.loseListTableAdapter.GetMaxID().Value;
             }
-            foreach (TortarelDataSet.LoseItemRow rows in this.tortarelDataSet.LoseItem)
+            foreach (TortarelDataSet.LoseItemRow row in this.tortarelDataSet.LoseItem)
             {
                 // Reading or writing a field of a deleted DataRow throws, so deleted items are
                 // skipped. They still reach the adapter's Update below and are removed from the
                 // database.
-                if (rows.RowState == DataRowState.Deleted)
+                if (row.RowState == DataRowState.Deleted)
                 {
                     continue;
                 }
                 // Items must get the sheet ID before their own Update, or new items would be
                 // stored without a link to the sheet.
-                rows.LoseListID = this.tortarelDataSet.LoseList[0].ID;
+                row.LoseListID = this.tortarelDataSet.LoseList[0].ID;
             }
             this.loseItemBindingSource.EndEdit();
             this.loseItemTableAdapter.Update(this.tortarelDataSet.LoseItem);
@@ -282,7 +281,7 @@ namespace TorveRia.Modules {
             {
                 // Repair-hours total is the sum of the four hour fields, e.g. 2 + 3 + 1 + 4 = 10.
                 // If any field is empty or not an integer, Parse throws and the total is cleared.
-                this.textEdit14.Text = (((int.Parse(this.textEdit11.Text) + int.Parse(this.textEdit12.Text)) + int.Parse(this.textEdit13.Text)) + int.Parse(this.textEdit10.Text)).ToString();
+                this.textEdit14.Text = (int.Parse(this.textEdit11.Text) + int.Parse(this.textEdit12.Text) + int.Parse(this.textEdit13.Text) + int.Parse(this.textEdit10.Text)).ToString();
             }
             catch
             {
@@ -297,7 +296,7 @@ namespace TorveRia.Modules {
                 // Total = materials + rescue + property damage + labour − salvage value, e.g. 500
                 // + 100 + 50 + 300 − 80 = 870. Any empty or non-integer field clears the total, so
                 // no earlier total is saved with the sheet.
-                this.textEdit21.Text = (((((int.Parse(this.textEdit20.Text) + int.Parse(this.textEdit17.Text)) + int.Parse(this.textEdit18.Text)) + int.Parse(this.textEdit19.Text)) - int.Parse(this.textEdit22.Text))).ToString();
+                this.textEdit21.Text = (int.Parse(this.textEdit20.Text) + int.Parse(this.textEdit17.Text) + int.Parse(this.textEdit18.Text) + int.Parse(this.textEdit19.Text) - int.Parse(this.textEdit22.Text)).ToString();
             }
             catch
             {
@@ -315,14 +314,14 @@ namespace TorveRia.Modules {
                      // Only the parts table is cleared by this fill. The model's parts are
                      // appended after any items already listed, each with only its name and code
                      // set.
-                     this.tb_partsInfoTableAdapter.FillByStyleId(this.tortarelDataSet.tb_partsInfo, new int?(selectedStyleRow.fd_styleId));
+                     this.tb_partsInfoTableAdapter.FillByStyleId(this.tortarelDataSet.tb_partsInfo, selectedStyleRow.fd_styleId);
                      this.buttonEdit1.Text = selectedStyleRow.fd_styleName;
-                    foreach (TortarelDataSet.tb_partsInfoRow rows in this.tortarelDataSet.tb_partsInfo)
+                    foreach (TortarelDataSet.tb_partsInfoRow partsRow in this.tortarelDataSet.tb_partsInfo)
                     {
-                        TortarelDataSet.LoseItemRow row2 = this.tortarelDataSet.LoseItem.NewLoseItemRow();
-                        row2.XiangMuMingCheng = rows.fd_partsName;
-                        row2.BianMa = rows.fd_partsCode;
-                        this.tortarelDataSet.LoseItem.AddLoseItemRow(row2);
+                        TortarelDataSet.LoseItemRow itemRow = this.tortarelDataSet.LoseItem.NewLoseItemRow();
+                        itemRow.XiangMuMingCheng = partsRow.fd_partsName;
+                        itemRow.BianMa = partsRow.fd_partsCode;
+                        this.tortarelDataSet.LoseItem.AddLoseItemRow(itemRow);
                     }
                     // Renumbering after the bulk add keeps the serial numbers continuous across
                     // old and new rows.
@@ -477,7 +476,7 @@ namespace TorveRia.Modules {
             this.textEdit1.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "BaoAnHao", true));
             this.textEdit1.Location = new Point(90, 9);
             this.textEdit1.Name = "textEdit1";
-            this.textEdit1.Size = new Size(0x101, 0x15);
+            this.textEdit1.Size = new Size(257, 21);
             this.textEdit1.TabIndex = 0;
             this.loseListBindingSource.AllowNew = true;
             this.loseListBindingSource.DataMember = "LoseList";
@@ -485,11 +484,11 @@ namespace TorveRia.Modules {
             this.tortarelDataSet.DataSetName = "TortarelDataSet";
             this.tortarelDataSet.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             this.textEdit2.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "BaoDanHao", true));
-            this.textEdit2.Location = new Point(0x1c4, 9);
+            this.textEdit2.Location = new Point(452, 9);
             this.textEdit2.Name = "textEdit2";
-            this.textEdit2.Size = new Size(270, 0x15);
+            this.textEdit2.Size = new Size(270, 21);
             this.textEdit2.TabIndex = 1;
-            this.labelControl2.Location = new Point(0x176, 12);
+            this.labelControl2.Location = new Point(374, 12);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new Size(36, 14);
             this.labelControl2.TabIndex = 2;
@@ -497,118 +496,118 @@ namespace TorveRia.Modules {
             this.textEdit3.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "BeiBaoXianRen", true));
             this.textEdit3.Location = new Point(90, 36);
             this.textEdit3.Name = "textEdit3";
-            this.textEdit3.Size = new Size(0x101, 0x15);
+            this.textEdit3.Size = new Size(257, 21);
             this.textEdit3.TabIndex = 2;
             this.labelControl3.Location = new Point(12, 39);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new Size(0x30, 14);
+            this.labelControl3.Size = new Size(48, 14);
             this.labelControl3.TabIndex = 4;
             this.labelControl3.Text = "被保险人";
-            this.labelControl4.Location = new Point(0x176, 39);
+            this.labelControl4.Location = new Point(374, 39);
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new Size(0x30, 14);
+            this.labelControl4.Size = new Size(48, 14);
             this.labelControl4.TabIndex = 6;
             this.labelControl4.Text = "出险险种";
             this.comboBoxEdit1.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "ChuXianXianZhong", true));
-            this.comboBoxEdit1.Location = new Point(0x1c4, 36);
+            this.comboBoxEdit1.Location = new Point(452, 36);
             this.comboBoxEdit1.Name = "comboBoxEdit1";
             this.comboBoxEdit1.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.comboBoxEdit1.Properties.Items.AddRange(new object[] { "标的", "三者" });
             this.comboBoxEdit1.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-            this.comboBoxEdit1.Size = new Size(270, 0x15);
+            this.comboBoxEdit1.Size = new Size(270, 21);
             this.comboBoxEdit1.TabIndex = 3;
             this.textEdit4.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "CheZhuXingMing", true));
-            this.textEdit4.Location = new Point(0x1c4, 0x3f);
+            this.textEdit4.Location = new Point(452, 63);
             this.textEdit4.Name = "textEdit4";
-            this.textEdit4.Size = new Size(270, 0x15);
+            this.textEdit4.Size = new Size(270, 21);
             this.textEdit4.TabIndex = 5;
-            this.labelControl5.Location = new Point(0x176, 0x42);
+            this.labelControl5.Location = new Point(374, 66);
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new Size(0x30, 14);
+            this.labelControl5.Size = new Size(48, 14);
             this.labelControl5.TabIndex = 10;
             this.labelControl5.Text = "车主姓名";
             this.textEdit5.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "ChePaiHaoMa", true));
-            this.textEdit5.Location = new Point(90, 0x3f);
+            this.textEdit5.Location = new Point(90, 63);
             this.textEdit5.Name = "textEdit5";
-            this.textEdit5.Size = new Size(0x101, 0x15);
+            this.textEdit5.Size = new Size(257, 21);
             this.textEdit5.TabIndex = 4;
-            this.labelControl6.Location = new Point(12, 0x42);
+            this.labelControl6.Location = new Point(12, 66);
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Size = new Size(0x30, 14);
+            this.labelControl6.Size = new Size(48, 14);
             this.labelControl6.TabIndex = 8;
             this.labelControl6.Text = "车牌号码";
             this.textEdit6.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "VIN", true));
-            this.textEdit6.Location = new Point(0x1c4, 90);
+            this.textEdit6.Location = new Point(452, 90);
             this.textEdit6.Name = "textEdit6";
-            this.textEdit6.Size = new Size(270, 0x15);
+            this.textEdit6.Size = new Size(270, 21);
             this.textEdit6.TabIndex = 7;
-            this.labelControl7.Location = new Point(0x176, 0x5d);
+            this.labelControl7.Location = new Point(374, 93);
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Size = new Size(20, 14);
             this.labelControl7.TabIndex = 14;
             this.labelControl7.Text = "VIN";
-            this.labelControl8.Location = new Point(12, 0x5d);
+            this.labelControl8.Location = new Point(12, 93);
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new Size(0x18, 14);
+            this.labelControl8.Size = new Size(24, 14);
             this.labelControl8.TabIndex = 12;
             this.labelControl8.Text = "车型";
             this.buttonEdit1.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "CheXing", true));
             this.buttonEdit1.Location = new Point(90, 90);
             this.buttonEdit1.Name = "buttonEdit1";
             this.buttonEdit1.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
-            this.buttonEdit1.Size = new Size(0x101, 0x15);
+            this.buttonEdit1.Size = new Size(257, 21);
             this.buttonEdit1.TabIndex = 6;
             this.buttonEdit1.ButtonClick += new ButtonPressedEventHandler(this.buttonEdit1_ButtonClick);
             this.buttonEdit1.EditValueChanged += new EventHandler(this.buttonEdit1_EditValueChanged);
             this.comboBoxEdit2.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "XiuLiChangZhongLei", true));
-            this.comboBoxEdit2.Location = new Point(0x1c4, 0x75);
+            this.comboBoxEdit2.Location = new Point(452, 117);
             this.comboBoxEdit2.Name = "comboBoxEdit2";
             this.comboBoxEdit2.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.comboBoxEdit2.Properties.Items.AddRange(new object[] { "4S", "一类", "二类", "三类" });
             this.comboBoxEdit2.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
-            this.comboBoxEdit2.Size = new Size(270, 0x15);
+            this.comboBoxEdit2.Size = new Size(270, 21);
             this.comboBoxEdit2.TabIndex = 9;
-            this.labelControl9.Location = new Point(0x176, 120);
+            this.labelControl9.Location = new Point(374, 120);
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Size = new Size(60, 14);
-            this.labelControl9.TabIndex = 0x13;
+            this.labelControl9.TabIndex = 19;
             this.labelControl9.Text = "修理厂种类";
             this.textEdit7.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "XiuLiChangMingCheng", true));
-            this.textEdit7.Location = new Point(90, 0x75);
+            this.textEdit7.Location = new Point(90, 117);
             this.textEdit7.Name = "textEdit7";
-            this.textEdit7.Size = new Size(0x101, 0x15);
+            this.textEdit7.Size = new Size(257, 21);
             this.textEdit7.TabIndex = 8;
             this.labelControl10.Location = new Point(12, 120);
             this.labelControl10.Name = "labelControl10";
             this.labelControl10.Size = new Size(60, 14);
-            this.labelControl10.TabIndex = 0x11;
+            this.labelControl10.TabIndex = 17;
             this.labelControl10.Text = "修理厂名称";
             this.textEdit8.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "XiuLiChangDianHua", true));
-            this.textEdit8.Location = new Point(0x1c4, 0x90);
+            this.textEdit8.Location = new Point(452, 144);
             this.textEdit8.Name = "textEdit8";
-            this.textEdit8.Size = new Size(270, 0x15);
+            this.textEdit8.Size = new Size(270, 21);
             this.textEdit8.TabIndex = 11;
-            this.labelControl11.Location = new Point(0x176, 0x93);
+            this.labelControl11.Location = new Point(374, 147);
             this.labelControl11.Name = "labelControl11";
             this.labelControl11.Size = new Size(60, 14);
-            this.labelControl11.TabIndex = 0x17;
+            this.labelControl11.TabIndex = 23;
             this.labelControl11.Text = "修理厂电话";
             this.textEdit9.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "XiuLiChangLianXiRen", true));
-            this.textEdit9.Location = new Point(90, 0x90);
+            this.textEdit9.Location = new Point(90, 144);
             this.textEdit9.Name = "textEdit9";
-            this.textEdit9.Size = new Size(0x101, 0x15);
+            this.textEdit9.Size = new Size(257, 21);
             this.textEdit9.TabIndex = 10;
-            this.labelControl12.Location = new Point(12, 0x93);
+            this.labelControl12.Location = new Point(12, 147);
             this.labelControl12.Name = "labelControl12";
-            this.labelControl12.Size = new Size(0x48, 14);
-            this.labelControl12.TabIndex = 0x15;
+            this.labelControl12.Size = new Size(72, 14);
+            this.labelControl12.TabIndex = 21;
             this.labelControl12.Text = "修理厂联系人";
             this.gridControl1.DataSource = this.loseItemBindingSource;
-            this.gridControl1.Location = new Point(12, 0xc2);
+            this.gridControl1.Location = new Point(12, 194);
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.RepositoryItems.AddRange(new RepositoryItem[] { this.repositoryItemComboBox1, this.repositoryItemSpinEdit1 });
-            this.gridControl1.Size = new Size(710, 0x93);
+            this.gridControl1.Size = new Size(710, 147);
             this.gridControl1.TabIndex = 12;
             this.gridControl1.ViewCollection.AddRange(new BaseView[] { this.gridView1 });
             this.loseItemBindingSource.AllowNew = true;
@@ -638,7 +637,7 @@ namespace TorveRia.Modules {
             this.colSerialNo.OptionsColumn.AllowEdit = false;
             this.colSerialNo.Visible = true;
             this.colSerialNo.VisibleIndex = 0;
-            this.colSerialNo.Width = 0x2b;
+            this.colSerialNo.Width = 43;
             this.colXiangMuMingCheng.AppearanceHeader.Options.UseTextOptions = true;
             this.colXiangMuMingCheng.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
             this.colXiangMuMingCheng.Caption = "项目名称";
@@ -646,7 +645,7 @@ namespace TorveRia.Modules {
             this.colXiangMuMingCheng.Name = "colXiangMuMingCheng";
             this.colXiangMuMingCheng.Visible = true;
             this.colXiangMuMingCheng.VisibleIndex = 1;
-            this.colXiangMuMingCheng.Width = 0x5c;
+            this.colXiangMuMingCheng.Width = 92;
             this.colBianMa.AppearanceHeader.Options.UseTextOptions = true;
             this.colBianMa.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
             this.colBianMa.Caption = "编码";
@@ -654,7 +653,7 @@ namespace TorveRia.Modules {
             this.colBianMa.Name = "colBianMa";
             this.colBianMa.Visible = true;
             this.colBianMa.VisibleIndex = 2;
-            this.colBianMa.Width = 0x5c;
+            this.colBianMa.Width = 92;
             this.colDanJia.AppearanceHeader.Options.UseTextOptions = true;
             this.colDanJia.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
             this.colDanJia.Caption = "单价";
@@ -663,7 +662,7 @@ namespace TorveRia.Modules {
             this.colDanJia.Name = "colDanJia";
             this.colDanJia.Visible = true;
             this.colDanJia.VisibleIndex = 3;
-            this.colDanJia.Width = 0x5c;
+            this.colDanJia.Width = 92;
             this.repositoryItemSpinEdit1.AutoHeight = false;
             this.repositoryItemSpinEdit1.Buttons.AddRange(new EditorButton[] { new EditorButton() });
             this.repositoryItemSpinEdit1.IsFloatValue = false;
@@ -679,7 +678,7 @@ namespace TorveRia.Modules {
             this.colShuLiang.Name = "colShuLiang";
             this.colShuLiang.Visible = true;
             this.colShuLiang.VisibleIndex = 4;
-            this.colShuLiang.Width = 0x5c;
+            this.colShuLiang.Width = 92;
             this.colHeJi.AppearanceHeader.Options.UseTextOptions = true;
             this.colHeJi.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
             this.colHeJi.Caption = "合计";
@@ -690,7 +689,7 @@ namespace TorveRia.Modules {
             this.colHeJi.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colHeJi.Visible = true;
             this.colHeJi.VisibleIndex = 5;
-            this.colHeJi.Width = 0x5c;
+            this.colHeJi.Width = 92;
             this.colGongYingShang.AppearanceHeader.Options.UseTextOptions = true;
             this.colGongYingShang.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
             this.colGongYingShang.Caption = "供应商";
@@ -698,7 +697,7 @@ namespace TorveRia.Modules {
             this.colGongYingShang.Name = "colGongYingShang";
             this.colGongYingShang.Visible = true;
             this.colGongYingShang.VisibleIndex = 6;
-            this.colGongYingShang.Width = 0x5c;
+            this.colGongYingShang.Width = 92;
             this.colShiFouHuiShou.AppearanceCell.Options.UseTextOptions = true;
             this.colShiFouHuiShou.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Center;
             this.colShiFouHuiShou.AppearanceHeader.Options.UseTextOptions = true;
@@ -709,7 +708,7 @@ namespace TorveRia.Modules {
             this.colShiFouHuiShou.Name = "colShiFouHuiShou";
             this.colShiFouHuiShou.Visible = true;
             this.colShiFouHuiShou.VisibleIndex = 7;
-            this.colShiFouHuiShou.Width = 0x5e;
+            this.colShiFouHuiShou.Width = 94;
             this.repositoryItemComboBox1.AutoHeight = false;
             this.repositoryItemComboBox1.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.repositoryItemComboBox1.Items.AddRange(new object[] { "是", "否" });
@@ -719,206 +718,206 @@ namespace TorveRia.Modules {
             this.loseItemTableAdapter.ClearBeforeFill = true;
             this.labelControl13.Appearance.Font = new Font("Tahoma", 9f, FontStyle.Bold);
             this.labelControl13.Appearance.Options.UseFont = true;
-            this.labelControl13.Location = new Point(12, 0xae);
+            this.labelControl13.Location = new Point(12, 174);
             this.labelControl13.Name = "labelControl13";
-            this.labelControl13.Size = new Size(0x34, 14);
-            this.labelControl13.TabIndex = 0x1a;
+            this.labelControl13.Size = new Size(52, 14);
+            this.labelControl13.TabIndex = 26;
             this.labelControl13.Text = "损失项目";
             this.labelControl14.Appearance.Font = new Font("Tahoma", 9f, FontStyle.Bold);
             this.labelControl14.Appearance.Options.UseFont = true;
-            this.labelControl14.Location = new Point(12, 0x15b);
+            this.labelControl14.Location = new Point(12, 347);
             this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Size = new Size(0x34, 14);
-            this.labelControl14.TabIndex = 0x1b;
+            this.labelControl14.Size = new Size(52, 14);
+            this.labelControl14.TabIndex = 27;
             this.labelControl14.Text = "工时项目";
             this.textEdit10.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "PenQiGongShi", true));
             this.textEdit10.Location = new Point(90, 400);
             this.textEdit10.Name = "textEdit10";
             this.textEdit10.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit10.Size = new Size(0x101, 0x15);
-            this.textEdit10.TabIndex = 0x11;
+            this.textEdit10.Size = new Size(257, 21);
+            this.textEdit10.TabIndex = 17;
             this.textEdit10.EditValueChanged += new EventHandler(this.textEdit11_EditValueChanged);
-            this.labelControl15.Location = new Point(12, 0x193);
+            this.labelControl15.Location = new Point(12, 403);
             this.labelControl15.Name = "labelControl15";
-            this.labelControl15.Size = new Size(0x30, 14);
+            this.labelControl15.Size = new Size(48, 14);
             this.labelControl15.TabIndex = 30;
             this.labelControl15.Text = "喷漆工时";
             this.textEdit11.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "ChaiZhuangGongShi", true));
-            this.textEdit11.Location = new Point(90, 0x175);
+            this.textEdit11.Location = new Point(90, 373);
             this.textEdit11.Name = "textEdit11";
             this.textEdit11.Properties.AllowNullInput = DefaultBoolean.False;
             this.textEdit11.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit11.Size = new Size(0x101, 0x15);
+            this.textEdit11.Size = new Size(257, 21);
             this.textEdit11.TabIndex = 15;
             this.textEdit11.EditValueChanged += new EventHandler(this.textEdit11_EditValueChanged);
-            this.labelControl16.Location = new Point(12, 0x178);
+            this.labelControl16.Location = new Point(12, 376);
             this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Size = new Size(0x30, 14);
-            this.labelControl16.TabIndex = 0x1c;
+            this.labelControl16.Size = new Size(48, 14);
+            this.labelControl16.TabIndex = 28;
             this.labelControl16.Text = "拆装工时";
             this.textEdit12.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "JiXiuGongShi", true));
-            this.textEdit12.Location = new Point(0x1c4, 400);
+            this.textEdit12.Location = new Point(452, 400);
             this.textEdit12.Name = "textEdit12";
             this.textEdit12.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit12.Size = new Size(270, 0x15);
-            this.textEdit12.TabIndex = 0x12;
+            this.textEdit12.Size = new Size(270, 21);
+            this.textEdit12.TabIndex = 18;
             this.textEdit12.EditValueChanged += new EventHandler(this.textEdit11_EditValueChanged);
-            this.labelControl17.Location = new Point(0x176, 0x193);
+            this.labelControl17.Location = new Point(374, 403);
             this.labelControl17.Name = "labelControl17";
-            this.labelControl17.Size = new Size(0x30, 14);
-            this.labelControl17.TabIndex = 0x22;
+            this.labelControl17.Size = new Size(48, 14);
+            this.labelControl17.TabIndex = 34;
             this.labelControl17.Text = "机修工时";
             this.textEdit13.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "BanJinGongShi", true));
-            this.textEdit13.Location = new Point(0x1c4, 0x175);
+            this.textEdit13.Location = new Point(452, 373);
             this.textEdit13.Name = "textEdit13";
             this.textEdit13.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit13.Size = new Size(270, 0x15);
-            this.textEdit13.TabIndex = 0x10;
+            this.textEdit13.Size = new Size(270, 21);
+            this.textEdit13.TabIndex = 16;
             this.textEdit13.EditValueChanged += new EventHandler(this.textEdit11_EditValueChanged);
-            this.labelControl18.Location = new Point(0x176, 0x178);
+            this.labelControl18.Location = new Point(374, 376);
             this.labelControl18.Name = "labelControl18";
-            this.labelControl18.Size = new Size(0x30, 14);
-            this.labelControl18.TabIndex = 0x20;
+            this.labelControl18.Size = new Size(48, 14);
+            this.labelControl18.TabIndex = 32;
             this.labelControl18.Text = "钣金工时";
-            this.textEdit14.Location = new Point(90, 0x1ab);
+            this.textEdit14.Location = new Point(90, 427);
             this.textEdit14.Name = "textEdit14";
             this.textEdit14.Properties.EditFormat.FormatType = FormatType.Numeric;
             this.textEdit14.Properties.ReadOnly = true;
-            this.textEdit14.Size = new Size(0x101, 0x15);
-            this.textEdit14.TabIndex = 0x13;
+            this.textEdit14.Size = new Size(257, 21);
+            this.textEdit14.TabIndex = 19;
             this.labelControl19.Location = new Point(12, 430);
             this.labelControl19.Name = "labelControl19";
-            this.labelControl19.Size = new Size(0x48, 14);
-            this.labelControl19.TabIndex = 0x24;
+            this.labelControl19.Size = new Size(72, 14);
+            this.labelControl19.TabIndex = 36;
             this.labelControl19.Text = "维修工时总计";
             this.textEdit15.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "ShiJiuFeiHeJi", true));
-            this.textEdit15.Location = new Point(0x1c4, 0x1c6);
+            this.textEdit15.Location = new Point(452, 454);
             this.textEdit15.Name = "textEdit15";
             this.textEdit15.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit15.Size = new Size(270, 0x15);
-            this.textEdit15.TabIndex = 0x15;
-            this.labelControl20.Location = new Point(0x176, 0x1c9);
+            this.textEdit15.Size = new Size(270, 21);
+            this.textEdit15.TabIndex = 21;
+            this.labelControl20.Location = new Point(374, 457);
             this.labelControl20.Name = "labelControl20";
-            this.labelControl20.Size = new Size(0x30, 14);
+            this.labelControl20.Size = new Size(48, 14);
             this.labelControl20.TabIndex = 40;
             this.labelControl20.Text = "施救费用";
             this.textEdit16.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "WuSunFei", true));
-            this.textEdit16.Location = new Point(90, 0x1c6);
+            this.textEdit16.Location = new Point(90, 454);
             this.textEdit16.Name = "textEdit16";
             this.textEdit16.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit16.Size = new Size(0x101, 0x15);
+            this.textEdit16.Size = new Size(257, 21);
             this.textEdit16.TabIndex = 20;
-            this.labelControl21.Location = new Point(12, 0x1c9);
+            this.labelControl21.Location = new Point(12, 457);
             this.labelControl21.Name = "labelControl21";
-            this.labelControl21.Size = new Size(0x30, 14);
-            this.labelControl21.TabIndex = 0x26;
+            this.labelControl21.Size = new Size(48, 14);
+            this.labelControl21.TabIndex = 38;
             this.labelControl21.Text = "物损费用";
             this.textEdit17.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "ShiJiuFei", true));
-            this.textEdit17.Location = new Point(0x1c4, 0x1fc);
+            this.textEdit17.Location = new Point(452, 508);
             this.textEdit17.Name = "textEdit17";
             this.textEdit17.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit17.Size = new Size(270, 0x15);
-            this.textEdit17.TabIndex = 0x19;
+            this.textEdit17.Size = new Size(270, 21);
+            this.textEdit17.TabIndex = 25;
             this.textEdit17.EditValueChanged += new EventHandler(this.textEdit20_EditValueChanged);
-            this.labelControl22.Location = new Point(0x176, 0x1ff);
+            this.labelControl22.Location = new Point(374, 511);
             this.labelControl22.Name = "labelControl22";
-            this.labelControl22.Size = new Size(0x24, 14);
-            this.labelControl22.TabIndex = 0x30;
+            this.labelControl22.Size = new Size(36, 14);
+            this.labelControl22.TabIndex = 48;
             this.labelControl22.Text = "施救费";
             this.textEdit18.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "WuSun", true));
-            this.textEdit18.Location = new Point(0x1c4, 0x1e5);
+            this.textEdit18.Location = new Point(452, 485);
             this.textEdit18.Name = "textEdit18";
             this.textEdit18.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit18.Size = new Size(270, 0x15);
-            this.textEdit18.TabIndex = 0x17;
+            this.textEdit18.Size = new Size(270, 21);
+            this.textEdit18.TabIndex = 23;
             this.textEdit18.EditValueChanged += new EventHandler(this.textEdit20_EditValueChanged);
-            this.labelControl23.Location = new Point(0x176, 0x1e8);
+            this.labelControl23.Location = new Point(374, 488);
             this.labelControl23.Name = "labelControl23";
-            this.labelControl23.Size = new Size(0x18, 14);
-            this.labelControl23.TabIndex = 0x2e;
+            this.labelControl23.Size = new Size(24, 14);
+            this.labelControl23.TabIndex = 46;
             this.labelControl23.Text = "物损";
             this.textEdit19.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "GongShiFei", true));
-            this.textEdit19.Location = new Point(90, 0x1fc);
+            this.textEdit19.Location = new Point(90, 508);
             this.textEdit19.Name = "textEdit19";
             this.textEdit19.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit19.Size = new Size(0x101, 0x15);
-            this.textEdit19.TabIndex = 0x18;
+            this.textEdit19.Size = new Size(257, 21);
+            this.textEdit19.TabIndex = 24;
             this.textEdit19.EditValueChanged += new EventHandler(this.textEdit20_EditValueChanged);
-            this.labelControl24.Location = new Point(12, 0x1ff);
+            this.labelControl24.Location = new Point(12, 511);
             this.labelControl24.Name = "labelControl24";
-            this.labelControl24.Size = new Size(0x24, 14);
-            this.labelControl24.TabIndex = 0x2c;
+            this.labelControl24.Size = new Size(36, 14);
+            this.labelControl24.TabIndex = 44;
             this.labelControl24.Text = "工时费";
             this.textEdit20.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "CaiLiaoFei", true));
-            this.textEdit20.Location = new Point(90, 0x1e5);
+            this.textEdit20.Location = new Point(90, 485);
             this.textEdit20.Name = "textEdit20";
             this.textEdit20.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit20.Size = new Size(0x101, 0x15);
-            this.textEdit20.TabIndex = 0x16;
+            this.textEdit20.Size = new Size(257, 21);
+            this.textEdit20.TabIndex = 22;
             this.textEdit20.EditValueChanged += new EventHandler(this.textEdit20_EditValueChanged);
-            this.labelControl25.Location = new Point(12, 0x1e8);
+            this.labelControl25.Location = new Point(12, 488);
             this.labelControl25.Name = "labelControl25";
-            this.labelControl25.Size = new Size(0x24, 14);
-            this.labelControl25.TabIndex = 0x2a;
+            this.labelControl25.Size = new Size(36, 14);
+            this.labelControl25.TabIndex = 42;
             this.labelControl25.Text = "材料费";
             this.textEdit21.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "HeJi", true));
-            this.textEdit21.Location = new Point(0x1c4, 0x217);
+            this.textEdit21.Location = new Point(452, 535);
             this.textEdit21.Name = "textEdit21";
             this.textEdit21.Properties.EditFormat.FormatType = FormatType.Numeric;
             this.textEdit21.Properties.ReadOnly = true;
-            this.textEdit21.Size = new Size(270, 0x15);
-            this.textEdit21.TabIndex = 0x1b;
-            this.labelControl26.Location = new Point(0x176, 0x21a);
+            this.textEdit21.Size = new Size(270, 21);
+            this.textEdit21.TabIndex = 27;
+            this.labelControl26.Location = new Point(374, 538);
             this.labelControl26.Name = "labelControl26";
-            this.labelControl26.Size = new Size(0x18, 14);
-            this.labelControl26.TabIndex = 0x34;
+            this.labelControl26.Size = new Size(24, 14);
+            this.labelControl26.TabIndex = 52;
             this.labelControl26.Text = "合计";
             this.textEdit22.DataBindings.Add(new Binding("EditValue", this.loseListBindingSource, "CanZhi", true));
-            this.textEdit22.Location = new Point(90, 0x217);
+            this.textEdit22.Location = new Point(90, 535);
             this.textEdit22.Name = "textEdit22";
             this.textEdit22.Properties.EditFormat.FormatType = FormatType.Numeric;
-            this.textEdit22.Size = new Size(0x101, 0x15);
-            this.textEdit22.TabIndex = 0x1a;
+            this.textEdit22.Size = new Size(257, 21);
+            this.textEdit22.TabIndex = 26;
             this.textEdit22.EditValueChanged += new EventHandler(this.textEdit20_EditValueChanged);
-            this.labelControl27.Location = new Point(12, 0x21a);
+            this.labelControl27.Location = new Point(12, 538);
             this.labelControl27.Name = "labelControl27";
-            this.labelControl27.Size = new Size(0x18, 14);
+            this.labelControl27.Size = new Size(24, 14);
             this.labelControl27.TabIndex = 50;
             this.labelControl27.Text = "残值";
-            this.simpleButtonBuildLose.Location = new Point(0x15b, 583);
+            this.simpleButtonBuildLose.Location = new Point(347, 583);
             this.simpleButtonBuildLose.Name = "simpleButtonBuildLose";
-            this.simpleButtonBuildLose.Size = new Size(0x4b, 0x17);
-            this.simpleButtonBuildLose.TabIndex = 0x1d;
+            this.simpleButtonBuildLose.Size = new Size(75, 23);
+            this.simpleButtonBuildLose.TabIndex = 29;
             this.simpleButtonBuildLose.Text = "生成";
             this.simpleButtonBuildLose.Click += new EventHandler(this.simpleButtonBuildLose_Click);
-            this.simpleButtonPrint.Location = new Point(0x1ac, 583);
+            this.simpleButtonPrint.Location = new Point(428, 583);
             this.simpleButtonPrint.Name = "simpleButtonPrint";
-            this.simpleButtonPrint.Size = new Size(0x4b, 0x17);
+            this.simpleButtonPrint.Size = new Size(75, 23);
             this.simpleButtonPrint.TabIndex = 30;
             this.simpleButtonPrint.Text = "打印";
             this.simpleButtonPrint.Click += new EventHandler(this.simpleButtonPrint_Click);
-            this.simpleButtonSaveLose.Location = new Point(0x10a, 583);
+            this.simpleButtonSaveLose.Location = new Point(266, 583);
             this.simpleButtonSaveLose.Name = "simpleButtonSaveLose";
-            this.simpleButtonSaveLose.Size = new Size(0x4b, 0x17);
-            this.simpleButtonSaveLose.TabIndex = 0x1c;
+            this.simpleButtonSaveLose.Size = new Size(75, 23);
+            this.simpleButtonSaveLose.TabIndex = 28;
             this.simpleButtonSaveLose.Text = "保存";
             this.simpleButtonSaveLose.Click += new EventHandler(this.simpleButtonSaveLose_Click);
-            this.simpleButtonAddLoseItem.Location = new Point(0x10, 315);
+            this.simpleButtonAddLoseItem.Location = new Point(16, 315);
             this.simpleButtonAddLoseItem.Name = "simpleButtonAddLoseItem";
-            this.simpleButtonAddLoseItem.Size = new Size(0x34, 0x17);
+            this.simpleButtonAddLoseItem.Size = new Size(52, 23);
             this.simpleButtonAddLoseItem.TabIndex = 13;
             this.simpleButtonAddLoseItem.Text = "添加";
             this.simpleButtonAddLoseItem.Click += new EventHandler(this.simpleButtonAddLoseItem_Click);
-            this.simpleButtonDeleteLoseItem.Location = new Point(0x4a, 315);
+            this.simpleButtonDeleteLoseItem.Location = new Point(74, 315);
             this.simpleButtonDeleteLoseItem.Name = "simpleButtonDeleteLoseItem";
-            this.simpleButtonDeleteLoseItem.Size = new Size(0x34, 0x17);
+            this.simpleButtonDeleteLoseItem.Size = new Size(52, 23);
             this.simpleButtonDeleteLoseItem.TabIndex = 14;
             this.simpleButtonDeleteLoseItem.Text = "删除";
             this.simpleButtonDeleteLoseItem.Click += new EventHandler(this.simpleButtonDeleteLoseItem_Click);
             this.tb_partsInfoTableAdapter.ClearBeforeFill = true;
-            this.simpleButtonReportDesign.Location = new Point(0x1fe, 582);
+            this.simpleButtonReportDesign.Location = new Point(510, 582);
             this.simpleButtonReportDesign.Name = "simpleButtonReportDesign";
-            this.simpleButtonReportDesign.Size = new Size(0x4b, 0x17);
+            this.simpleButtonReportDesign.Size = new Size(75, 23);
             this.simpleButtonReportDesign.TabIndex = 53;
             this.simpleButtonReportDesign.Text = "报表设计";
             this.simpleButtonReportDesign.Visible = false;
@@ -985,7 +984,7 @@ namespace TorveRia.Modules {
             base.Controls.Add(this.textEdit1);
             base.Controls.Add(this.labelControl1);
             base.Name = "SettingLoseCtrl";
-            base.Size = new Size(0x2e5, 0x271);
+            base.Size = new Size(741, 625);
             base.Load += new EventHandler(this.SettingLoseCtrl_Load);
             ((ISupportInitialize)this.textEdit1.Properties).EndInit();
             ((ISupportInitialize)this.loseListBindingSource).EndInit();
