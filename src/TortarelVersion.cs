@@ -1,7 +1,6 @@
 namespace TorveRia
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Xml;
 
     /// <summary>
@@ -40,21 +39,21 @@ namespace TorveRia
                 document.Load("Version.xml");
                 // The tag is matched anywhere in the document, and only the first match is used. A
                 // missing element keeps the current values and still counts as success.
-                XmlNodeList elementsByTagName = document.GetElementsByTagName("AppVersion");
-                if (elementsByTagName.Count > 0)
+                XmlNodeList appNodes = document.GetElementsByTagName("AppVersion");
+                if (appNodes.Count > 0)
                 {
-                    XmlNode node = elementsByTagName[0];
+                    XmlNode appNode = appNodes[0];
                     // A missing Value or Description attribute throws here, and the load returns
                     // false.
-                    this.m_appVersion = node.Attributes["Value"].Value;
-                    this.m_appVersionDesc = node.Attributes["Description"].Value;
+                    this.m_appVersion = appNode.Attributes["Value"].Value;
+                    this.m_appVersionDesc = appNode.Attributes["Description"].Value;
                 }
-                XmlNodeList list2 = document.GetElementsByTagName("DbVersion");
-                if (list2.Count > 0)
+                XmlNodeList dbNodes = document.GetElementsByTagName("DbVersion");
+                if (dbNodes.Count > 0)
                 {
-                    XmlNode node2 = list2[0];
-                    this.m_dbVersion = node2.Attributes["Value"].Value;
-                    this.m_dbVersionDesc = node2.Attributes["Description"].Value;
+                    XmlNode dbNode = dbNodes[0];
+                    this.m_dbVersion = dbNode.Attributes["Value"].Value;
+                    this.m_dbVersionDesc = dbNode.Attributes["Description"].Value;
                 }
                 return true;
             }
@@ -75,19 +74,19 @@ namespace TorveRia
                 XmlDocument document = new XmlDocument();
                 document.XmlResolver = null;
                 document.LoadXml(xmlContent);
-                XmlNodeList elementsByTagName = document.GetElementsByTagName("AppVersion");
-                if (elementsByTagName.Count > 0)
+                XmlNodeList appNodes = document.GetElementsByTagName("AppVersion");
+                if (appNodes.Count > 0)
                 {
-                    XmlNode node = elementsByTagName[0];
-                    this.m_appVersion = node.Attributes["Value"].Value;
-                    this.m_appVersionDesc = node.Attributes["Description"].Value;
+                    XmlNode appNode = appNodes[0];
+                    this.m_appVersion = appNode.Attributes["Value"].Value;
+                    this.m_appVersionDesc = appNode.Attributes["Description"].Value;
                 }
-                XmlNodeList list2 = document.GetElementsByTagName("DbVersion");
-                if (list2.Count > 0)
+                XmlNodeList dbNodes = document.GetElementsByTagName("DbVersion");
+                if (dbNodes.Count > 0)
                 {
-                    XmlNode node2 = list2[0];
-                    this.m_dbVersion = node2.Attributes["Value"].Value;
-                    this.m_dbVersionDesc = node2.Attributes["Description"].Value;
+                    XmlNode dbNode = dbNodes[0];
+                    this.m_dbVersion = dbNode.Attributes["Value"].Value;
+                    this.m_dbVersionDesc = dbNode.Attributes["Description"].Value;
                 }
                 return true;
             }
@@ -104,24 +103,24 @@ namespace TorveRia
         public static int CompareAppVersion(string srcAppVersion, string desAppVersion)
         {
             // A null argument throws here, outside the try block.
-            string[] strArray = srcAppVersion.Split(new char[]{'.'});
-            string[] strArray2 = desAppVersion.Split(new char[]{'.'});
+            string[] srcSegments = srcAppVersion.Split(new char[]{'.'});
+            string[] desSegments = desAppVersion.Split(new char[]{'.'});
             // Versions with different segment counts, such as "1.6" and "1.6.3", are treated as
             // equal.
-            if ((strArray.Length != strArray2.Length) || (strArray.Length == 0))
+            if ((srcSegments.Length != desSegments.Length) || (srcSegments.Length == 0))
             {
                 return 0;
             }
             try
             {
-                for (int i = 0; i < strArray.Length; i++)
+                for (int i = 0; i < srcSegments.Length; i++)
                 {
                     // A segment that is not an integer makes the whole comparison return 0.
-                    int num2 = int.Parse(strArray[i]);
-                    int num3 = int.Parse(strArray2[i]);
-                    if (num2 != num3)
+                    int srcNumber = int.Parse(srcSegments[i]);
+                    int desNumber = int.Parse(desSegments[i]);
+                    if (srcNumber != desNumber)
                     {
-                        return ((num2 > num3) ? 1 : -1);
+                        return ((srcNumber > desNumber) ? 1 : -1);
                     }
                 }
             }
@@ -135,26 +134,26 @@ namespace TorveRia
         public void SaveVersion()
         {
             XmlDocument document = new XmlDocument();
-            XmlElement newChild = document.CreateElement("TortarelVersion");
-            XmlNode node = document.CreateElement("AppVersion");
-            XmlAttribute attribute = document.CreateAttribute("Value");
-            XmlAttribute attribute2 = document.CreateAttribute("Description");
-            attribute.Value = this.m_appVersion;
-            attribute2.Value = this.m_appVersionDesc;
+            XmlElement root = document.CreateElement("TortarelVersion");
+            XmlNode appNode = document.CreateElement("AppVersion");
+            XmlAttribute appValue = document.CreateAttribute("Value");
+            XmlAttribute appDesc = document.CreateAttribute("Description");
+            appValue.Value = this.m_appVersion;
+            appDesc.Value = this.m_appVersionDesc;
             // Description is written before Value. Readers look attributes up by name, so the
             // order does not matter.
-            node.Attributes.Append(attribute2);
-            node.Attributes.Append(attribute);
-            XmlNode node2 = document.CreateElement("DbVersion");
-            XmlAttribute attribute3 = document.CreateAttribute("Value");
-            XmlAttribute attribute4 = document.CreateAttribute("Description");
-            attribute3.Value = this.m_dbVersion;
-            attribute4.Value = this.m_dbVersionDesc;
-            node2.Attributes.Append(attribute4);
-            node2.Attributes.Append(attribute3);
-            newChild.AppendChild(node);
-            newChild.AppendChild(node2);
-            document.AppendChild(newChild);
+            appNode.Attributes.Append(appDesc);
+            appNode.Attributes.Append(appValue);
+            XmlNode dbNode = document.CreateElement("DbVersion");
+            XmlAttribute dbValue = document.CreateAttribute("Value");
+            XmlAttribute dbDesc = document.CreateAttribute("Description");
+            dbValue.Value = this.m_dbVersion;
+            dbDesc.Value = this.m_dbVersionDesc;
+            dbNode.Attributes.Append(dbDesc);
+            dbNode.Attributes.Append(dbValue);
+            root.AppendChild(appNode);
+            root.AppendChild(dbNode);
+            document.AppendChild(root);
             // Overwrites the file. Write errors are not caught and reach the caller, including the
             // constructor.
             document.Save("Version.xml");
