@@ -172,21 +172,20 @@ namespace TorveRia
 
 			// Scales by whichever side overshoots thumbSize more, so the longer side becomes
 			// thumbSize and the aspect ratio is kept. For example, an 800x600 image with thumbSize
-			// 100 gives ratios 8 and 6 and becomes 100x75. Despite their names, the first ratio is
-			// width over size and the second is height over size.
-			double dHeightWidthRatio = (double)img.Width / (double)thumbSize;
-			double dWidthHeightRatio = (double)img.Height / (double)thumbSize;
+			// 100 gives ratios 8 and 6 and becomes 100x75.
+			double dWidthRatio = (double)img.Width / thumbSize;
+			double dHeightRatio = (double)img.Height / thumbSize;
 
 			Image imgThumb = null;
 			Image.GetThumbnailImageAbort dGetThumbNailCallBack = new Image.GetThumbnailImageAbort(ThumbnailCallback);
 
-			if (dHeightWidthRatio > dWidthHeightRatio)
+			if (dWidthRatio > dHeightRatio)
 			{
-				imgThumb = img.GetThumbnailImage((int)(img.Width / dHeightWidthRatio), (int)(img.Height / dHeightWidthRatio), dGetThumbNailCallBack, IntPtr.Zero);
+				imgThumb = img.GetThumbnailImage((int)(img.Width / dWidthRatio), (int)(img.Height / dWidthRatio), dGetThumbNailCallBack, IntPtr.Zero);
 			}
 			else
 			{
-				imgThumb = img.GetThumbnailImage((int)(img.Width / dWidthHeightRatio), (int)(img.Height / dWidthHeightRatio), dGetThumbNailCallBack, IntPtr.Zero);
+				imgThumb = img.GetThumbnailImage((int)(img.Width / dHeightRatio), (int)(img.Height / dHeightRatio), dGetThumbNailCallBack, IntPtr.Zero);
 			}
 
 			return imgThumb;
