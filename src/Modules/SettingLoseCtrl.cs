@@ -1,5 +1,4 @@
 namespace TorveRia.Modules {
-    using TorveRia;
     using TorveRia.Data;
     using TorveRia.Data.TortarelDataSetTableAdapters;
     using TorveRia.Dialogs;
